@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
-using WinSCP;
 
 namespace LANRENIX
 {

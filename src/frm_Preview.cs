@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Threading;
-using WinSCP;
 using System.Media;
 
 namespace LANRENIX

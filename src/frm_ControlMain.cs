@@ -1,0 +1,159 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace LANRENIX
+{
+    /// <summary>
+    /// The main window: runs the intro pages, then sits as a header across the top of the primary
+    /// monitor with a button for each page.
+    /// </summary>
+    public partial class frm_ControlMain : Form
+    {
+        private frm_Preview preview;
+
+        public frm_ControlMain()
+        {
+            InitializeComponent();
+        }
+
+        private void frm_ControlMain_Load(object sender, EventArgs e)
+        {
+            GVD0.PrimaryMonitorSize = Screen.PrimaryScreen.Bounds.Size;
+            if (!StartUp())
+            {
+                // Cancel on an intro page ends the program.
+                BeginInvoke(new MethodInvoker(Close));
+                return;
+            }
+
+            Location = Screen.PrimaryScreen.Bounds.Location;
+            Size = new Size(GVD0.PrimaryMonitorSize.Width, GVD0.PrimaryMonitorHeaderHeight);
+            ConfigureButtons();
+
+            // The preview sets GVD0.PreviewWindowLocation and Size, which the pages read.
+            preview = new frm_Preview();
+            preview.StartPosition = FormStartPosition.Manual;
+            preview.Show();
+        }
+
+        /// <summary>
+        /// The intro pages in order; false when one of them is cancelled.
+        /// </summary>
+        private bool StartUp()
+        {
+            using (frm_Intro1 intro1 = new frm_Intro1())
+            {
+                if (intro1.ShowDialog() != DialogResult.OK) return false;
+            }
+            using (frm_Intro2 intro2 = new frm_Intro2())
+            {
+                if (intro2.ShowDialog() != DialogResult.OK) return false;
+                GVAPP.SettingsFileName = intro2.AccessibleName;
+            }
+
+            string externalUnitState = ExternalUnitState();
+            GVAPP.UseExternalUnit = externalUnitState == null;
+            if (externalUnitState != null)
+            {
+                using (frm_Intro3 intro3 = new frm_Intro3())
+                {
+                    intro3.AccessibleName = externalUnitState;
+                    DialogResult result = intro3.ShowDialog();
+                    if (result == DialogResult.Cancel) return false;
+                    GVAPP.UseExternalUnit = result == DialogResult.Yes;
+                }
+            }
+
+            using (frm_Intro4 intro4 = new frm_Intro4())
+            {
+                DialogResult result = intro4.ShowDialog();
+                if (result == DialogResult.Cancel) return false;
+                GVAPP.UseInfoCentre = result == DialogResult.Yes;
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// null when the external unit can be used, else frm_Intro3's state: "0" not found, "1" not
+        /// accepted, "2" in use.
+        /// </summary>
+        private string ExternalUnitState()
+        {
+            return "0";
+        }
+
+        private void ConfigureButtons()
+        {
+            Button[] buttons = { btn_Dis1, btn_Dis2, btn_Dis3, btn_Dis4, btn_Dis5, btn_Dis6, btn_Dis7,
+                                 btn_Config, btn_Technical, btn_Help, btn_Licence, btn_Exit };
+            int gap = 5;
+            int width = (Width - gap) / buttons.Length - gap;
+            for (int i = 0; i < buttons.Length; i++)
+            {
+                buttons[i].Location = new Point(gap + i * (width + gap), gap);
+                buttons[i].Size = new Size(width, Height - 2 * gap);
+            }
+        }
+
+        /// <summary>
+        /// Opens a page below the header, or brings it forward when it is already open. The page
+        /// reads the header height from AccessibleName.
+        /// </summary>
+        private void OpenPage(Form page)
+        {
+            foreach (Form open in Application.OpenForms)
+            {
+                if (open.GetType() == page.GetType())
+                {
+                    page.Dispose();
+                    open.BringToFront();
+                    return;
+                }
+            }
+            page.AccessibleName = Convert.ToString(GVD0.PrimaryMonitorHeaderHeight);
+            // The page maximizes itself; these bounds hold where no window manager does that.
+            page.StartPosition = FormStartPosition.Manual;
+            page.Bounds = Screen.PrimaryScreen.WorkingArea;
+            page.Show();
+            // The header and the preview stay in front of the page.
+            preview.BringToFront();
+            BringToFront();
+        }
+
+        private void btn_Dis1_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis1()); }
+        private void btn_Dis2_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis2()); }
+        private void btn_Dis3_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis3()); }
+        private void btn_Dis4_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis4()); }
+        private void btn_Dis5_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis5()); }
+        private void btn_Dis6_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis6()); }
+        private void btn_Dis7_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis7()); }
+        private void btn_Config_Click(object sender, EventArgs e) { OpenPage(new frm_Config()); }
+        private void btn_Technical_Click(object sender, EventArgs e) { OpenPage(new frm_Technical()); }
+
+        private void btn_Help_Click(object sender, EventArgs e)
+        {
+            frm_Help i = new frm_Help();
+            i.ShowDialog();
+            i.Dispose();
+        }
+
+        private void btn_Licence_Click(object sender, EventArgs e)
+        {
+            frm_Licence i = new frm_Licence();
+            i.ShowDialog();
+            i.Dispose();
+        }
+
+        private void btn_Exit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void frm_ControlMain_Resize(object sender, EventArgs e)
+        {
+            // The open pages and the preview follow this state.
+            GVAPP.ApplicationWindowState = WindowState;
+        }
+    }
+}

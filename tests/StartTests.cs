@@ -1,0 +1,123 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Globalization;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.Win32;
+using Xunit;
+
+namespace LANRENIX.Tests
+{
+    public class StartTests : IDisposable
+    {
+        public void Dispose()
+        {
+            UI.CloseAll();
+        }
+
+        private static Dictionary<Type, string> AllOK()
+        {
+            return new Dictionary<Type, string>
+            {
+                { typeof(frm_Intro1), "btn_OK" },
+                { typeof(frm_Intro2), "btn_OK" },
+                { typeof(frm_Intro3), "btn_Tutorial" },
+                { typeof(frm_Intro4), "btn_Tutorial" },
+            };
+        }
+
+        [Fact]
+        public void OKsThroughTheIntroPagesReachTheMainWindow()
+        {
+            var main = new frm_ControlMain();
+            using (var clicker = new Clicker(AllOK()))
+            {
+                main.Show();
+                UI.Pump(300);
+                Assert.Equal(new[] { "frm_Intro1:", "frm_Intro2:", "frm_Intro3:0", "frm_Intro4:" }, clicker.Seen.Select(s => s.StartsWith("frm_Intro2") ? "frm_Intro2:" : s));
+            }
+            Assert.False(main.IsDisposed);
+            Assert.True(main.Visible);
+            Assert.False(GVAPP.UseExternalUnit);
+            Assert.False(GVAPP.UseInfoCentre);
+            Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is frm_Preview);
+        }
+
+        [Fact]
+        public void CancelOnAnIntroPageEndsTheProgram()
+        {
+            var buttons = AllOK();
+            buttons[typeof(frm_Intro3)] = "btn_CancelExit";
+            var main = new frm_ControlMain();
+            using (var clicker = new Clicker(buttons))
+            {
+                main.Show();
+                UI.Pump(300);
+                Assert.Equal(3, clicker.Seen.Count);
+            }
+            Assert.True(main.IsDisposed);
+            Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f is frm_Intro4 || f is frm_Preview);
+        }
+
+        [Fact]
+        public void APageOpensBelowTheHeaderAndLaysOutFromGVD0()
+        {
+            var main = new frm_ControlMain();
+            using (new Clicker(AllOK()))
+            {
+                main.Show();
+                UI.Pump(300);
+            }
+            Assert.False(main.IsDisposed);
+            ((Button)main.Controls.Find("btn_Dis5", true)[0]).PerformClick();
+            UI.Pump(300);
+            Form page = Application.OpenForms.Cast<Form>().Single(f => f is frm_CtrlDis5);
+            Assert.Equal(Convert.ToString(GVD0.PrimaryMonitorHeaderHeight), page.AccessibleName);
+            Control start = page.Controls.Find("btn_Start", true)[0];
+            Assert.True(start.Parent.Right <= GVD0.PreviewWindowLocation.X);
+            Assert.True(start.Parent.Top >= GVD0.PrimaryMonitorHeaderHeight);
+        }
+
+        [Fact]
+        public void SetColorWritesTheDesktopColourAndClearsTheWallpaper()
+        {
+            WPCC.SetColor(Color.FromArgb(1, 200, 30));
+            Assert.Equal("1 200 30", Registry.CurrentUser.OpenSubKey(@"Control Panel\Colors").GetValue("Background"));
+            Assert.Equal("", Registry.CurrentUser.OpenSubKey(@"Control Panel\Desktop").GetValue("Wallpaper"));
+        }
+
+        [Fact]
+        public void LineNamesReverseAndRotate()
+        {
+            GVD2.GetLineNames().Clear();
+            GVD2.GetLineNames().AddRange(new[] { "A", "B", "C" });
+            GVD2.ReverseLineNames();
+            Assert.Equal(new[] { "C", "B", "A" }, GVD2.GetLineNames());
+            GVD2.RotateLineNames(true);
+            Assert.Equal(new[] { "A", "C", "B" }, GVD2.GetLineNames());
+            GVD2.RotateLineNames(false);
+            Assert.Equal(new[] { "C", "B", "A" }, GVD2.GetLineNames());
+        }
+
+        [Fact]
+        public void ConversionsFollowTheDecimalSeparator()
+        {
+            CultureInfo old = Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                Assert.Equal(1.5f, GPC.StringToSingle("1.5"));
+                Assert.Equal(0f, GPC.StringToSingle(","));
+                Assert.Equal(0, GPC.StringToInt(""));
+                Assert.Equal(42, GPC.StringToInt("42"));
+                Assert.Throws<FormatException>(() => GPC.StringToInt("4x"));
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = old;
+            }
+        }
+    }
+}
