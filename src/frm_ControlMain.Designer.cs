@@ -161,6 +161,7 @@ namespace LANRENIX
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Control";
             this.TopMost = true;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.frm_ControlMain_FormClosed);
             this.Load += new System.EventHandler(this.frm_ControlMain_Load);
             this.Resize += new System.EventHandler(this.frm_ControlMain_Resize);
             this.ResumeLayout(false);

@@ -11,6 +11,7 @@ namespace LANRENIX
     public partial class frm_ControlMain : Form
     {
         private frm_Preview preview;
+        private DisplayEngine engine;
 
         public frm_ControlMain()
         {
@@ -23,7 +24,7 @@ namespace LANRENIX
             if (!StartUp())
             {
                 // Cancel on an intro page ends the program.
-                BeginInvoke(new MethodInvoker(Close));
+                Close();
                 return;
             }
 
@@ -35,6 +36,19 @@ namespace LANRENIX
             preview = new frm_Preview();
             preview.StartPosition = FormStartPosition.Manual;
             preview.Show();
+
+            engine = new DisplayEngine(preview);
+            if (GVAPP.UseExternalUnit)
+            {
+                // The display window fills the display monitor; the bounds hold where no window
+                // manager maximizes it.
+                frm_DisplayHide displayWindow = new frm_DisplayHide();
+                displayWindow.StartPosition = FormStartPosition.Manual;
+                displayWindow.Bounds = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds;
+                displayWindow.Show();
+                engine.DisplayWindow = displayWindow;
+            }
+            engine.Start();
         }
 
         /// <summary>
@@ -148,6 +162,11 @@ namespace LANRENIX
         private void btn_Exit_Click(object sender, EventArgs e)
         {
             Close();
+        }
+
+        private void frm_ControlMain_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            if (engine != null) { engine.Stop(); }
         }
 
         private void frm_ControlMain_Resize(object sender, EventArgs e)

@@ -16,8 +16,18 @@ namespace LANRENIX.Tests
     {
         private readonly Timer timer = new Timer { Interval = 50 };
         private readonly Dictionary<Type, string> buttons;
-        private readonly HashSet<Form> done = new HashSet<Form>();
+        private readonly Dictionary<Form, int> ticks = new Dictionary<Form, int>();
         public readonly List<string> Seen = new List<string>();
+
+        static Clicker()
+        {
+            // Mono delivers late mouse and paint messages to windows of forms that an earlier test
+            // closed; they are not this test's business.
+            Application.ThreadException += (s, e) =>
+            {
+                if (!(e.Exception is ObjectDisposedException)) throw e.Exception;
+            };
+        }
 
         public Clicker(Dictionary<Type, string> buttons)
         {
@@ -27,8 +37,12 @@ namespace LANRENIX.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     string name;
-                    if (!f.Visible || done.Contains(f) || !buttons.TryGetValue(f.GetType(), out name)) continue;
-                    done.Add(f);
+                    if (!f.Visible || !buttons.TryGetValue(f.GetType(), out name)) continue;
+                    // Clicked once, after the form has been up for a few ticks.
+                    int n;
+                    ticks.TryGetValue(f, out n);
+                    ticks[f] = ++n;
+                    if (n != 3) continue;
                     Seen.Add(f.GetType().Name + ":" + f.AccessibleName);
                     ((Button)f.Controls.Find(name, true)[0]).PerformClick();
                 }

@@ -1,0 +1,409 @@
+namespace LANRENIX
+{
+    using System;
+    using System.Drawing;
+    using System.Drawing.Drawing2D;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// Turns the pages' commands in GVD1 to GVD7.dActionCommand into overlays drawn on one
+    /// chroma-key frame the size of the display monitor. The preview shows the frame scaled, the
+    /// display window full size.
+    /// </summary>
+    public class DisplayEngine
+    {
+        private readonly Timer tmr_Commands = new Timer();
+        private readonly Form preview;
+        private Form displayWindow;
+
+        /// <summary>
+        /// Index 1 to 7: the overlay is on the frame, and when it was started.
+        /// </summary>
+        private readonly bool[] displaying = new bool[8];
+        private readonly DateTime[] startedAt = new DateTime[8];
+
+        /// <summary>
+        /// When display 1's sequence shows its next line; null when no line is waiting.
+        /// </summary>
+        private DateTime? nextInSequence;
+        private DateTime nextCountDown;
+
+        private Bitmap frame;
+
+        public DisplayEngine(Form preview)
+        {
+            this.preview = preview;
+            Render();
+            tmr_Commands.Interval = 100;
+            tmr_Commands.Tick += new EventHandler(tmr_Commands_Tick);
+        }
+
+        /// <summary>
+        /// The frame as last drawn.
+        /// </summary>
+        public Bitmap Frame
+        {
+            get { return frame; }
+        }
+
+        /// <summary>
+        /// The display window, shown when the external unit is used; null in tutorial mode.
+        /// </summary>
+        public Form DisplayWindow
+        {
+            get { return displayWindow; }
+            set { displayWindow = value; Show(); }
+        }
+
+        public void Start()
+        {
+            tmr_Commands.Enabled = true;
+        }
+
+        public void Stop()
+        {
+            tmr_Commands.Enabled = false;
+        }
+
+        private void tmr_Commands_Tick(object sender, EventArgs e)
+        {
+            tmr_Commands.Enabled = false;
+            Tick(DateTime.Now);
+            tmr_Commands.Enabled = true;
+        }
+
+        #region Commands
+
+        private static string GetCommand(int display)
+        {
+            switch (display)
+            {
+                case 1: return GVD1.dActionCommand;
+                case 2: return GVD2.dActionCommand;
+                case 3: return GVD3.dActionCommand;
+                case 4: return GVD4.dActionCommand;
+                case 5: return GVD5.dActionCommand;
+                case 6: return GVD6.dActionCommand;
+                default: return GVD7.dActionCommand;
+            }
+        }
+
+        private static void SetCommand(int display, string command)
+        {
+            switch (display)
+            {
+                case 1: GVD1.dActionCommand = command; break;
+                case 2: GVD2.dActionCommand = command; break;
+                case 3: GVD3.dActionCommand = command; break;
+                case 4: GVD4.dActionCommand = command; break;
+                case 5: GVD5.dActionCommand = command; break;
+                case 6: GVD6.dActionCommand = command; break;
+                default: GVD7.dActionCommand = command; break;
+            }
+        }
+
+        /// <summary>
+        /// Auto stop delay in seconds; 0 where the overlay has no auto stop or it is off. The
+        /// ticker's page gives its delay in minutes.
+        /// </summary>
+        private static int GetAutoStopDelay(int display)
+        {
+            switch (display)
+            {
+                case 1: return GVD1.AutoStop ? GVD1.AutoStopDelay : 0;
+                case 2: return GVD2.AutoStop ? GVD2.AutoStopDelay : 0;
+                case 3: return GVD3.AutoStop ? GVD3.AutoStopDelay : 0;
+                case 5: return GVD5.AutoStop ? GVD5.AutoStopDelay * 60 : 0;
+                case 6: return GVD6.AutoStop ? GVD6.AutoStopDelay : 0;
+                default: return 0;
+            }
+        }
+
+        /// <summary>
+        /// One pass of the 100 ms timer: the flags, the commands, auto stop, display 1's sequence
+        /// and display 7's countdown; the frame is drawn again when any of them changed it.
+        /// </summary>
+        public void Tick(DateTime now)
+        {
+            bool changed = false;
+
+            if (GVD0.UpdateDisplayWindow)
+            {
+                GVD0.UpdateDisplayWindow = false;
+                changed = true;
+            }
+            if (GVD0.UpdatePreviewWindowSize | GVD0.UpdatePreviewWindowInfo)
+            {
+                GVD0.UpdatePreviewWindowSize = false;
+                GVD0.UpdatePreviewWindowInfo = false;
+                changed = true;
+            }
+
+            for (int d = 1; d <= 7; d++)
+            {
+                string command = GetCommand(d);
+                if (command == "Start")
+                {
+                    // Displays 1 to 3 share the screen: starting one stops the other two.
+                    if (d <= 3)
+                    {
+                        for (int o = 1; o <= 3; o++)
+                        {
+                            if (o != d && (displaying[o] | GetCommand(o) != null)) { TakeOff(o); }
+                        }
+                    }
+                    if (!displaying[d]) { startedAt[d] = now; }
+                    if (d == 7 && !displaying[7]) { nextCountDown = now.AddSeconds(1); }
+                    displaying[d] = true;
+                    SetCommand(d, "Displaying");
+                    changed = true;
+                }
+                else if (command == "Stop")
+                {
+                    TakeOff(d);
+                    changed = true;
+                }
+                else if (displaying[d] && GetAutoStopDelay(d) > 0 && now >= startedAt[d].AddSeconds(GetAutoStopDelay(d)))
+                {
+                    TakeOff(d);
+                    changed = true;
+                    // The sequence shows the heat's next line after the pause.
+                    if (d == 1 && GVD1.RunAllInSequence && !GVD1.DelayRunAllInSequence
+                        && GVD1.CurrentToDisplay < HeatInfo.GetNumLines(GVD0.CurSession, GVD0.CurHeat))
+                    {
+                        nextInSequence = now.AddSeconds(GVD1.AutoPause);
+                    }
+                }
+            }
+
+            if (nextInSequence.HasValue && now >= nextInSequence.Value)
+            {
+                nextInSequence = null;
+                if (GVD1.RunAllInSequence && !GVD1.DelayRunAllInSequence)
+                {
+                    GVD1.CurrentToDisplay = GVD1.CurrentToDisplay + 1;
+                    GVD1.dActionCommand = "Start";
+                }
+            }
+
+            if (displaying[7] && now >= nextCountDown)
+            {
+                nextCountDown = nextCountDown.AddSeconds(1);
+                CountDown();
+                changed = true;
+            }
+
+            if (changed) { Render(); }
+        }
+
+        /// <summary>
+        /// Takes an overlay off, as Stop does; Stop on display 1 also ends its sequence.
+        /// </summary>
+        private void TakeOff(int display)
+        {
+            displaying[display] = false;
+            SetCommand(display, null);
+            if (display == 1 && GVD1.DelayRunAllInSequence) { nextInSequence = null; }
+        }
+
+        /// <summary>
+        /// One second off GVD7's countdown, stopping at 0:00:00.
+        /// </summary>
+        private static void CountDown()
+        {
+            int seconds = GVD7.CountDownH * 3600 + GVD7.CountDownM * 60 + GVD7.CountDownS;
+            if (seconds > 0) { seconds--; }
+            GVD7.CountDownH = seconds / 3600;
+            GVD7.CountDownM = seconds / 60 % 60;
+            GVD7.CountDownS = seconds % 60;
+        }
+
+        #endregion
+
+        #region Frame
+
+        /// <summary>
+        /// Draws the frame afresh: the chroma key with every overlay that is displaying.
+        /// </summary>
+        public void Render()
+        {
+            Size size = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds.Size;
+            Bitmap newFrame = new Bitmap(size.Width, size.Height);
+            using (Graphics g = Graphics.FromImage(newFrame))
+            {
+                g.Clear(GVD0.ChromaKey);
+                g.SmoothingMode = SmoothingMode.AntiAlias;
+                if (displaying[4]) { DrawEmblem(g, size); }
+                if (displaying[5]) { DrawTextLine(g, size, GVD5.TextToDisplay, GVD5.FontFactor, GVD5.BaseLocationOnScreen, GVD5.AdjustedLeftRight, GVD5.AdjustedUpDown, GVD5.MarginLeft, GVD5.MarginRight, GVD5.MarginTop, GVD5.MarginBottom); }
+                if (displaying[6]) { DrawTextLine(g, size, GVD6.TextToDisplay, GVD6.FontFactor, GVD6.BaseLocationOnScreen, GVD6.AdjustedLeftRight, GVD6.AdjustedUpDown, GVD6.MarginLeft, GVD6.MarginRight, GVD6.MarginTop, GVD6.MarginBottom); }
+                if (displaying[7])
+                {
+                    GVD7.CountDownAsText = GVD7.CountDownH + ":" + GVD7.CountDownM.ToString("00") + ":" + GVD7.CountDownS.ToString("00");
+                    DrawTextLine(g, size, GVD7.TextToDisplay, GVD7.FontFactor, GVD7.BaseLocationOnScreen, GVD7.AdjustedLeftRight, GVD7.AdjustedUpDown, GVD7.MarginLeft, GVD7.MarginRight, GVD7.MarginTop, GVD7.MarginBottom);
+                }
+            }
+            Bitmap oldFrame = frame;
+            frame = newFrame;
+            Show();
+            if (oldFrame != null) { oldFrame.Dispose(); }
+        }
+
+        /// <summary>
+        /// Hands the frame to the preview, scaled to its size, and to the display window.
+        /// </summary>
+        private void Show()
+        {
+            foreach (Form f in new Form[] { preview, displayWindow })
+            {
+                if (f == null || f.IsDisposed) { continue; }
+                f.BackColor = GVD0.ChromaKey;
+                f.BackgroundImageLayout = ImageLayout.Stretch;
+                f.BackgroundImage = frame;
+                f.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// The emblem in the top-left (CornerLocation 0) or top-right (1) corner, its size
+        /// SizeFactor percent of the bitmap's.
+        /// </summary>
+        private static void DrawEmblem(Graphics g, Size screen)
+        {
+            Bitmap emblem = GVD4.EmblemBitmap;
+            if (emblem == null) { return; }
+            int width = emblem.Width * GVD4.SizeFactor / 100;
+            int height = emblem.Height * GVD4.SizeFactor / 100;
+            int x, y;
+            if (GVD4.CornerLocation == 1)
+            {
+                x = screen.Width - screen.Width * GVD4.MarginRight / 100 - width;
+                y = screen.Height * GVD4.MarginTopRight / 100;
+            }
+            else
+            {
+                x = screen.Width * GVD4.MarginLeft / 100;
+                y = screen.Height * GVD4.MarginTopLeft / 100;
+            }
+            g.DrawImage(emblem, x, y, width, height);
+        }
+
+        /// <summary>
+        /// One line of text at one of nine places (1 to 9: upper, middle, lower rows of left,
+        /// middle, right), moved by the adjustment steps and kept inside the margins, which are
+        /// percentages of the screen's width or height. FontFactor percent of a tenth of the
+        /// screen's height sets the font, made smaller where the line would not fit.
+        /// </summary>
+        private static void DrawTextLine(Graphics g, Size screen, string text, int fontFactor, int baseLocation, int adjustedLeftRight, int adjustedUpDown, int marginLeft, int marginRight, int marginTop, int marginBottom)
+        {
+            if (string.IsNullOrEmpty(text)) { return; }
+            float left = screen.Width * marginLeft / 100f;
+            float right = screen.Width - screen.Width * marginRight / 100f;
+            float top = screen.Height * marginTop / 100f;
+            float bottom = screen.Height - screen.Height * marginBottom / 100f;
+
+            float fontSize = Math.Max(1f, screen.Height / 10f * fontFactor / 100f);
+            SizeF plate = MeasurePlate(g, text, fontSize);
+            if (plate.Width > right - left && right > left)
+            {
+                fontSize = Math.Max(1f, fontSize * (right - left) / plate.Width);
+                plate = MeasurePlate(g, text, fontSize);
+            }
+
+            int column = (baseLocation - 1) % 3;
+            int row = (baseLocation - 1) / 3;
+            float x = column == 2 ? right - plate.Width : column == 1 ? (screen.Width - plate.Width) / 2 : left;
+            float y = row == 2 ? bottom - plate.Height : row == 1 ? (screen.Height - plate.Height) / 2 : top;
+            x += adjustedLeftRight * screen.Width / 20f;
+            y += adjustedUpDown * screen.Height / 20f;
+            x = Math.Max(left, Math.Min(x, right - plate.Width));
+            y = Math.Max(top, Math.Min(y, bottom - plate.Height));
+
+            DrawTextPlate(g, text, fontSize, x, y);
+        }
+
+        #endregion
+
+        #region Common look
+
+        /// <summary>
+        /// The font of frm_Config: GVD0.gFontFamily and gFontStyle, the size in pixels.
+        /// </summary>
+        public static Font GetFont(float pixels)
+        {
+            return new Font(GVD0.gFontFamily, pixels, GVD0.gFontStyle, GraphicsUnit.Pixel);
+        }
+
+        /// <summary>
+        /// The size of a text on its plate: the text with a quarter of the font size around it.
+        /// </summary>
+        public static SizeF MeasurePlate(Graphics g, string text, float fontSize)
+        {
+            using (Font font = GetFont(fontSize))
+            {
+                SizeF s = g.MeasureString(text, font);
+                return new SizeF(s.Width + fontSize / 2, s.Height + fontSize / 2);
+            }
+        }
+
+        /// <summary>
+        /// Draws a text in GVD0.ForeColor on a plate of GVD0.BackColor shaped by GVD0.Background,
+        /// its top-left corner at x, y; returns the plate's size.
+        /// </summary>
+        public static SizeF DrawTextPlate(Graphics g, string text, float fontSize, float x, float y)
+        {
+            SizeF plate = MeasurePlate(g, text, fontSize);
+            using (GraphicsPath path = PlatePath(new RectangleF(x, y, plate.Width, plate.Height), GVD0.Background))
+            using (Brush back = new SolidBrush(GVD0.BackColor))
+            {
+                if (path != null) { g.FillPath(back, path); }
+            }
+            using (Font font = GetFont(fontSize))
+            using (Brush fore = new SolidBrush(GVD0.ForeColor))
+            {
+                g.DrawString(text, font, fore, x + fontSize / 4, y + fontSize / 4);
+            }
+            return plate;
+        }
+
+        /// <summary>
+        /// The plate's outline in frm_Config's order: 0 no background (null), 1 default, 2 round
+        /// endings, 3 tilted, 4 cut corners, 5 round corners.
+        /// </summary>
+        private static GraphicsPath PlatePath(RectangleF r, int background)
+        {
+            GraphicsPath path = new GraphicsPath();
+            float h = r.Height;
+            float c = h / 4;
+            switch (background)
+            {
+                case 0:
+                    path.Dispose();
+                    return null;
+                case 2:
+                    path.AddArc(r.Left - h / 2, r.Top, h, h, 90, 180);
+                    path.AddArc(r.Right - h / 2, r.Top, h, h, 270, 180);
+                    break;
+                case 3:
+                    path.AddPolygon(new PointF[] { new PointF(r.Left - c, r.Bottom), new PointF(r.Left + c, r.Top), new PointF(r.Right + c, r.Top), new PointF(r.Right - c, r.Bottom) });
+                    break;
+                case 4:
+                    path.AddPolygon(new PointF[] { new PointF(r.Left + c, r.Top), new PointF(r.Right - c, r.Top), new PointF(r.Right, r.Top + c), new PointF(r.Right, r.Bottom - c),
+                                                   new PointF(r.Right - c, r.Bottom), new PointF(r.Left + c, r.Bottom), new PointF(r.Left, r.Bottom - c), new PointF(r.Left, r.Top + c) });
+                    break;
+                case 5:
+                    path.AddArc(r.Left, r.Top, 2 * c, 2 * c, 180, 90);
+                    path.AddArc(r.Right - 2 * c, r.Top, 2 * c, 2 * c, 270, 90);
+                    path.AddArc(r.Right - 2 * c, r.Bottom - 2 * c, 2 * c, 2 * c, 0, 90);
+                    path.AddArc(r.Left, r.Bottom - 2 * c, 2 * c, 2 * c, 90, 90);
+                    break;
+                default:
+                    path.AddRectangle(r);
+                    break;
+            }
+            path.CloseFigure();
+            return path;
+        }
+
+        #endregion
+    }
+}
