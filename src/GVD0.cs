@@ -38,6 +38,13 @@ namespace LANRENIX
         private static Point _previewWindowLocation = new Point(0, 0);
         private static Size _previewWindowSize = new Size(0, 0);
 
+        /// <summary>
+        /// FTP addresses in the form ftp://user:password@host:port/folder: the Info Centre, which
+        /// serves the competition files, and the external unit that manages the live stream.
+        /// </summary>
+        private static string _infoCentreAddress = "ftp://livestream:livestream@infocentre.example:21/LiveStream";
+        private static string _externalUnitAddress = "ftp://encoder:encoder@encoder.example:21/LiveStream";
+
         private static bool _updateDisplayWindow = false;
         private static bool _updatePreviewWindowSize = false;
         private static bool _updatePreviewWindowInfo = false;
@@ -132,6 +139,16 @@ namespace LANRENIX
         {
             get { return _previewWindowSize; }
             set { _previewWindowSize = value; }
+        }
+        public static string InfoCentreAddress
+        {
+            get { return _infoCentreAddress; }
+            set { _infoCentreAddress = value; }
+        }
+        public static string ExternalUnitAddress
+        {
+            get { return _externalUnitAddress; }
+            set { _externalUnitAddress = value; }
         }
         public static bool UpdateDisplayWindow
         {

@@ -40,7 +40,39 @@ namespace LANRENIX
             this.btn_Help = new System.Windows.Forms.Button();
             this.btn_Licence = new System.Windows.Forms.Button();
             this.btn_Exit = new System.Windows.Forms.Button();
+            this.lbl_Session = new System.Windows.Forms.Label();
+            this.cbox_Session = new System.Windows.Forms.ComboBox();
+            this.lbl_Heat = new System.Windows.Forms.Label();
+            this.cbox_Heat = new System.Windows.Forms.ComboBox();
             this.SuspendLayout();
+            // 
+            // lbl_Session
+            // 
+            this.lbl_Session.AutoSize = true;
+            this.lbl_Session.ForeColor = System.Drawing.Color.White;
+            this.lbl_Session.Name = "lbl_Session";
+            this.lbl_Session.Text = "Session";
+            // 
+            // cbox_Session
+            // 
+            this.cbox_Session.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbox_Session.Name = "cbox_Session";
+            this.cbox_Session.TabIndex = 12;
+            this.cbox_Session.SelectedIndexChanged += new System.EventHandler(this.cbox_Session_SelectedIndexChanged);
+            // 
+            // lbl_Heat
+            // 
+            this.lbl_Heat.AutoSize = true;
+            this.lbl_Heat.ForeColor = System.Drawing.Color.White;
+            this.lbl_Heat.Name = "lbl_Heat";
+            this.lbl_Heat.Text = "Heat";
+            // 
+            // cbox_Heat
+            // 
+            this.cbox_Heat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbox_Heat.Name = "cbox_Heat";
+            this.cbox_Heat.TabIndex = 13;
+            this.cbox_Heat.SelectedIndexChanged += new System.EventHandler(this.cbox_Heat_SelectedIndexChanged);
             // 
             // btn_Dis1
             // 
@@ -156,6 +188,10 @@ namespace LANRENIX
             this.Controls.Add(this.btn_Help);
             this.Controls.Add(this.btn_Licence);
             this.Controls.Add(this.btn_Exit);
+            this.Controls.Add(this.lbl_Session);
+            this.Controls.Add(this.cbox_Session);
+            this.Controls.Add(this.lbl_Heat);
+            this.Controls.Add(this.cbox_Heat);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
             this.Name = "frm_ControlMain";
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
@@ -170,6 +206,10 @@ namespace LANRENIX
 
         #endregion
 
+        private System.Windows.Forms.Label lbl_Session;
+        private System.Windows.Forms.ComboBox cbox_Session;
+        private System.Windows.Forms.Label lbl_Heat;
+        private System.Windows.Forms.ComboBox cbox_Heat;
         private System.Windows.Forms.Button btn_Dis1;
         private System.Windows.Forms.Button btn_Dis2;
         private System.Windows.Forms.Button btn_Dis3;

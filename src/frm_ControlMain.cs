@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 namespace LANRENIX
@@ -12,6 +13,18 @@ namespace LANRENIX
     {
         private frm_Preview preview;
         private DisplayEngine engine;
+        private Timer tmr_InfoCentre;
+        private Task download;
+
+        static frm_ControlMain()
+        {
+            // Mono can hand a late mouse or paint message to the window of a page that has just
+            // closed; that message has nothing left to do. Any other fault is shown.
+            Application.ThreadException += (s, e) =>
+            {
+                if (!(e.Exception is ObjectDisposedException)) { MessageBox.Show(e.Exception.ToString()); }
+            };
+        }
 
         public frm_ControlMain()
         {
@@ -31,6 +44,21 @@ namespace LANRENIX
             Location = Screen.PrimaryScreen.Bounds.Location;
             Size = new Size(GVD0.PrimaryMonitorSize.Width, GVD0.PrimaryMonitorHeaderHeight);
             ConfigureButtons();
+
+            if (GVAPP.UseInfoCentre)
+            {
+                // The first download now, then every 10 seconds.
+                tmr_InfoCentre = new Timer();
+                tmr_InfoCentre.Interval = 10000;
+                tmr_InfoCentre.Tick += new EventHandler(tmr_InfoCentre_Tick);
+                tmr_InfoCentre.Enabled = true;
+                tmr_InfoCentre_Tick(null, null);
+            }
+            else
+            {
+                ShowDataMessage(LiveStream.LoadTutorial());
+                FillSessionAndHeat();
+            }
 
             // The preview sets GVD0.PreviewWindowLocation and Size, which the pages read.
             preview = new frm_Preview();
@@ -64,6 +92,10 @@ namespace LANRENIX
             {
                 if (intro2.ShowDialog() != DialogResult.OK) return false;
                 GVAPP.SettingsFileName = intro2.AccessibleName;
+            }
+            if (GVAPP.SettingsFileName == "Last Used Settings.txt")
+            {
+                LastUsedSettings.Load();
             }
 
             string externalUnitState = ExternalUnitState();
@@ -102,13 +134,92 @@ namespace LANRENIX
             Button[] buttons = { btn_Dis1, btn_Dis2, btn_Dis3, btn_Dis4, btn_Dis5, btn_Dis6, btn_Dis7,
                                  btn_Config, btn_Technical, btn_Help, btn_Licence, btn_Exit };
             int gap = 5;
-            int width = (Width - gap) / buttons.Length - gap;
+            // The session and heat choice takes the right end.
+            int choiceWidth = 70;
+            int width = (Width - gap - 2 * (choiceWidth + gap)) / buttons.Length - gap;
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i].Location = new Point(gap + i * (width + gap), gap);
                 buttons[i].Size = new Size(width, Height - 2 * gap);
             }
+            int x = Width - 2 * (choiceWidth + gap);
+            lbl_Session.Location = new Point(x, gap);
+            cbox_Session.Location = new Point(x, gap + 20);
+            cbox_Session.Width = choiceWidth;
+            lbl_Heat.Location = new Point(x + choiceWidth + gap, gap);
+            cbox_Heat.Location = new Point(x + choiceWidth + gap, gap + 20);
+            cbox_Heat.Width = choiceWidth;
         }
+
+        #region Competition data
+
+        private void tmr_InfoCentre_Tick(object sender, EventArgs e)
+        {
+            // The download runs off the UI thread; the data is parsed back on it.
+            if (download != null && !download.IsCompleted) { return; }
+            string address = GVD0.InfoCentreAddress;
+            download = Task.Run(() => LiveStream.Download(address)).ContinueWith(t =>
+            {
+                ShowDataMessage(LiveStream.Apply(t.IsFaulted ? null : t.Result, t.Exception));
+                FillSessionAndHeat();
+            }, TaskScheduler.FromCurrentSynchronizationContext());
+        }
+
+        private void ShowDataMessage(string message)
+        {
+            if (message != null) { MessageBox.Show(this, message, "Competition data"); }
+        }
+
+        /// <summary>
+        /// Offers sessions 1 to HeatInfo.NumSessions and the chosen session's heats, keeping
+        /// GVD0.CurSession and CurHeat where they still exist.
+        /// </summary>
+        private void FillSessionAndHeat()
+        {
+            fillingChoices = true;
+            cbox_Session.Items.Clear();
+            for (int s = 1; s <= HeatInfo.NumSessions; s++) { cbox_Session.Items.Add(s); }
+            if (GVD0.CurSession > HeatInfo.NumSessions) { GVD0.CurSession = 1; }
+            if (GVD0.CurSession <= cbox_Session.Items.Count) { cbox_Session.SelectedIndex = GVD0.CurSession - 1; }
+
+            cbox_Heat.Items.Clear();
+            for (int h = 1; h <= HeatInfo.GetNumHeats(GVD0.CurSession); h++) { cbox_Heat.Items.Add(h); }
+            if (GVD0.CurHeat > cbox_Heat.Items.Count) { GVD0.CurHeat = 1; }
+            if (GVD0.CurHeat <= cbox_Heat.Items.Count) { cbox_Heat.SelectedIndex = GVD0.CurHeat - 1; }
+            fillingChoices = false;
+        }
+
+        private bool fillingChoices = false;
+
+        private void cbox_Session_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (fillingChoices || cbox_Session.SelectedIndex < 0) { return; }
+            GVD0.CurSession = cbox_Session.SelectedIndex + 1;
+            GVD0.CurHeat = 1;
+            FillSessionAndHeat();
+            HeatChanged();
+        }
+
+        private void cbox_Heat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (fillingChoices || cbox_Heat.SelectedIndex < 0) { return; }
+            GVD0.CurHeat = cbox_Heat.SelectedIndex + 1;
+            HeatChanged();
+        }
+
+        /// <summary>
+        /// The race and line names page sets up its lists again for the new heat when it next
+        /// opens, and the competition overlays that show are drawn for it.
+        /// </summary>
+        private void HeatChanged()
+        {
+            GVD2.ControlPanelVerified = false;
+            if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
+            if (GVD2.dActionCommand == "Displaying") { GVD2.dActionCommand = "Start"; }
+            if (GVD3.dActionCommand == "Displaying") { GVD3.dActionCommand = "Start"; }
+        }
+
+        #endregion
 
         /// <summary>
         /// Opens a page below the header, or brings it forward when it is already open. The page
@@ -166,7 +277,13 @@ namespace LANRENIX
 
         private void frm_ControlMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            if (engine != null) { engine.Stop(); }
+            if (tmr_InfoCentre != null) { tmr_InfoCentre.Enabled = false; }
+            if (engine != null)
+            {
+                engine.Stop();
+                // Reached only past the intro pages.
+                LastUsedSettings.Save();
+            }
         }
 
         private void frm_ControlMain_Resize(object sender, EventArgs e)

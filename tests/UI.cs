@@ -19,16 +19,6 @@ namespace LANRENIX.Tests
         private readonly Dictionary<Form, int> ticks = new Dictionary<Form, int>();
         public readonly List<string> Seen = new List<string>();
 
-        static Clicker()
-        {
-            // Mono delivers late mouse and paint messages to windows of forms that an earlier test
-            // closed; they are not this test's business.
-            Application.ThreadException += (s, e) =>
-            {
-                if (!(e.Exception is ObjectDisposedException)) throw e.Exception;
-            };
-        }
-
         public Clicker(Dictionary<Type, string> buttons)
         {
             this.buttons = buttons;
