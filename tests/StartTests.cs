@@ -17,22 +17,11 @@ namespace LANRENIX.Tests
             UI.CloseAll();
         }
 
-        private static Dictionary<Type, string> AllOK()
-        {
-            return new Dictionary<Type, string>
-            {
-                { typeof(frm_Intro1), "btn_OK" },
-                { typeof(frm_Intro2), "btn_OK" },
-                { typeof(frm_Intro3), "btn_Tutorial" },
-                { typeof(frm_Intro4), "btn_Tutorial" },
-            };
-        }
-
         [Fact]
         public void OKsThroughTheIntroPagesReachTheMainWindow()
         {
             var main = new frm_ControlMain();
-            using (var clicker = new Clicker(AllOK()))
+            using (var clicker = new Clicker(UI.AllOK()))
             {
                 main.Show();
                 UI.Pump(300);
@@ -48,7 +37,7 @@ namespace LANRENIX.Tests
         [Fact]
         public void CancelOnAnIntroPageEndsTheProgram()
         {
-            var buttons = AllOK();
+            var buttons = UI.AllOK();
             buttons[typeof(frm_Intro3)] = "btn_CancelExit";
             var main = new frm_ControlMain();
             using (var clicker = new Clicker(buttons))
@@ -64,13 +53,7 @@ namespace LANRENIX.Tests
         [Fact]
         public void APageOpensBelowTheHeaderAndLaysOutFromGVD0()
         {
-            var main = new frm_ControlMain();
-            using (new Clicker(AllOK()))
-            {
-                main.Show();
-                UI.Pump(300);
-            }
-            Assert.False(main.IsDisposed);
+            var main = UI.Start(UI.AllOK());
             ((Button)main.Controls.Find("btn_Dis5", true)[0]).PerformClick();
             UI.Pump(300);
             Form page = Application.OpenForms.Cast<Form>().Single(f => f is frm_CtrlDis5);

@@ -34,7 +34,13 @@ namespace LANRENIX.Tests
                     ticks[f] = ++n;
                     if (n != 3) continue;
                     Seen.Add(f.GetType().Name + ":" + f.AccessibleName);
-                    ((Button)f.Controls.Find(name, true)[0]).PerformClick();
+                    // A list such as "rbtn_FactoryDefault,btn_OK" is clicked in order.
+                    foreach (string part in name.Split(','))
+                    {
+                        Control c = f.Controls.Find(part, true)[0];
+                        if (c is RadioButton) ((RadioButton)c).Checked = true;
+                        else ((Button)c).PerformClick();
+                    }
                 }
             };
             timer.Start();
@@ -48,6 +54,30 @@ namespace LANRENIX.Tests
 
     public static class UI
     {
+        /// <summary>The intro pages' buttons that reach the main window with the tutorial.</summary>
+        public static Dictionary<Type, string> AllOK()
+        {
+            return new Dictionary<Type, string>
+            {
+                { typeof(frm_Intro1), "btn_OK" },
+                { typeof(frm_Intro2), "btn_OK" },
+                { typeof(frm_Intro3), "btn_Tutorial" },
+                { typeof(frm_Intro4), "btn_Tutorial" },
+            };
+        }
+
+        /// <summary>Starts the program's main window, clicking through the intro pages.</summary>
+        public static frm_ControlMain Start(Dictionary<Type, string> buttons)
+        {
+            var main = new frm_ControlMain();
+            using (new Clicker(buttons))
+            {
+                main.Show();
+                Pump(300);
+            }
+            return main;
+        }
+
         /// <summary>Runs the message loop for the given time.</summary>
         public static void Pump(int milliseconds)
         {
