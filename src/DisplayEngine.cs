@@ -1,6 +1,7 @@
 namespace LANRENIX
 {
     using System;
+    using System.Collections.Generic;
     using System.Drawing;
     using System.Drawing.Drawing2D;
     using System.Windows.Forms;
@@ -27,6 +28,10 @@ namespace LANRENIX
         /// </summary>
         private DateTime? nextInSequence;
         private DateTime nextCountDown;
+        /// <summary>
+        /// Display 2's race and line order as last drawn; the shift and Far/Near buttons change it.
+        /// </summary>
+        private string lastRaceAndLines;
 
         private Bitmap frame;
 
@@ -186,6 +191,8 @@ namespace LANRENIX
                 }
             }
 
+            if (displaying[2] && RaceAndLines() != lastRaceAndLines) { changed = true; }
+
             if (displaying[7] && now >= nextCountDown)
             {
                 nextCountDown = nextCountDown.AddSeconds(1);
@@ -233,6 +240,9 @@ namespace LANRENIX
             {
                 g.Clear(GVD0.ChromaKey);
                 g.SmoothingMode = SmoothingMode.AntiAlias;
+                if (displaying[1]) { DrawCompetitor(g, size); }
+                if (displaying[2]) { DrawRaceAndLines(g, size); }
+                if (displaying[3]) { DrawResults(g, size); }
                 if (displaying[4]) { DrawEmblem(g, size); }
                 if (displaying[5]) { DrawTextLine(g, size, GVD5.TextToDisplay, GVD5.FontFactor, GVD5.BaseLocationOnScreen, GVD5.AdjustedLeftRight, GVD5.AdjustedUpDown, GVD5.MarginLeft, GVD5.MarginRight, GVD5.MarginTop, GVD5.MarginBottom); }
                 if (displaying[6]) { DrawTextLine(g, size, GVD6.TextToDisplay, GVD6.FontFactor, GVD6.BaseLocationOnScreen, GVD6.AdjustedLeftRight, GVD6.AdjustedUpDown, GVD6.MarginLeft, GVD6.MarginRight, GVD6.MarginTop, GVD6.MarginBottom); }
@@ -260,6 +270,252 @@ namespace LANRENIX
                 f.BackgroundImageLayout = ImageLayout.Stretch;
                 f.BackgroundImage = frame;
                 f.Invalidate();
+            }
+        }
+
+        /// <summary>
+        /// A text placed in a layout, at x, y from the layout's top-left corner.
+        /// </summary>
+        private struct Placed
+        {
+            public string Text;
+            public float Size;
+            public float X;
+            public float Y;
+        }
+
+        /// <summary>
+        /// The largest of the layout's right and bottom edges: its width and height.
+        /// </summary>
+        private static SizeF Extent(Graphics g, List<Placed> layout)
+        {
+            float w = 0, h = 0;
+            foreach (Placed p in layout)
+            {
+                SizeF plate = MeasurePlate(g, p.Text, p.Size);
+                w = Math.Max(w, p.X + plate.Width);
+                h = Math.Max(h, p.Y + plate.Height);
+            }
+            return new SizeF(w, h);
+        }
+
+        /// <summary>
+        /// With AutoFormat, FontFactorBase percent of the largest base size at which the layout
+        /// fits the space; else FontFactorBase percent of a tenth of the screen's height. The
+        /// layout grows in proportion to its base size, so one measure at 100 px tells.
+        /// </summary>
+        private static float BaseSize(Graphics g, Func<float, List<Placed>> layout, bool autoFormat, int fontFactorBase, SizeF space, Size screen)
+        {
+            if (!autoFormat) { return Math.Max(1f, screen.Height / 10f * fontFactorBase / 100f); }
+            SizeF at100 = Extent(g, layout(100f));
+            if (at100.Width <= 0 || at100.Height <= 0) { return 1f; }
+            float largest = 100f * Math.Min(space.Width / at100.Width, space.Height / at100.Height);
+            return Math.Max(1f, largest * fontFactorBase / 100f);
+        }
+
+        /// <summary>
+        /// Display 1: the line GVD1.CurrentToDisplay of the current heat. Its name and riding
+        /// colour side by side, then the trainer and a row for each member, rider and pony.
+        /// </summary>
+        private static List<Placed> CompetitorLayout(Graphics g, float nameSize)
+        {
+            int cS = GVD0.CurSession, cH = GVD0.CurHeat, cL = GVD1.CurrentToDisplay;
+            List<Placed> layout = new List<Placed>();
+            string name = HeatInfo.GetTPI(cS, cH, cL);
+            if (cL < 1 || name == null) { return layout; }
+
+            // Each size is a percentage of the one before: colour of name, person of colour,
+            // pony of person.
+            float colorSize = nameSize * GVD1.FontFactor1 / 100f;
+            float personSize = colorSize * GVD1.FontFactor2 / 100f;
+            float ponySize = personSize * GVD1.FontFactor3 / 100f;
+
+            layout.Add(new Placed { Text = name, Size = nameSize, X = 0, Y = 0 });
+            SizeF namePlate = MeasurePlate(g, name, nameSize);
+            string color = HeatInfo.GetColor(cS, cH, cL);
+            if (!string.IsNullOrEmpty(color))
+            {
+                layout.Add(new Placed { Text = color, Size = colorSize, X = namePlate.Width + nameSize * GVD1.SpaceBetweenTextFactor1 / 100f, Y = 0 });
+            }
+            float y = namePlate.Height + nameSize * GVD1.SpaceBetweenLinesFactor1 / 100f;
+            float rowGap = personSize * GVD1.SpaceBetweenLinesFactor2 / 100f;
+
+            string trainer = HeatInfo.GetTrainer(cS, cH, cL);
+            if (!string.IsNullOrEmpty(trainer))
+            {
+                layout.Add(new Placed { Text = trainer, Size = personSize, X = 0, Y = y });
+                y += MeasurePlate(g, trainer, personSize).Height + rowGap;
+            }
+
+            int members = HeatInfo.CompType == 3 ? 5 : HeatInfo.CompType == 2 ? 2 : 1;
+            for (int x = 1; x <= members; x++)
+            {
+                string rider = HeatInfo.GetRider(cS, cH, cL, x);
+                string pony = HeatInfo.GetPony(cS, cH, cL, x);
+                float ponyX = 0, rowHeight = 0;
+                if (!string.IsNullOrEmpty(rider))
+                {
+                    layout.Add(new Placed { Text = rider, Size = personSize, X = 0, Y = y });
+                    SizeF riderPlate = MeasurePlate(g, rider, personSize);
+                    ponyX = riderPlate.Width + personSize * GVD1.SpaceBetweenTextFactor2 / 100f;
+                    rowHeight = riderPlate.Height;
+                }
+                if (!string.IsNullOrEmpty(pony))
+                {
+                    layout.Add(new Placed { Text = pony, Size = ponySize, X = ponyX, Y = y });
+                    rowHeight = Math.Max(rowHeight, MeasurePlate(g, pony, ponySize).Height);
+                }
+                if (rowHeight > 0) { y += rowHeight + rowGap; }
+            }
+            return layout;
+        }
+
+        private static void DrawCompetitor(Graphics g, Size screen)
+        {
+            RectangleF space = MarginBox(screen, GVD1.MarginLeft, GVD1.MarginRight, GVD1.MarginTop, GVD1.MarginBottom);
+            float nameSize = BaseSize(g, f => CompetitorLayout(g, f), GVD1.AutoFormat, GVD1.FontFactorBase, space.Size, screen);
+            foreach (Placed p in CompetitorLayout(g, nameSize))
+            {
+                DrawTextPlate(g, p.Text, p.Size, space.X + p.X, space.Y + p.Y);
+            }
+        }
+
+        /// <summary>
+        /// The space inside margins given in percent of the screen's width or height.
+        /// </summary>
+        private static RectangleF MarginBox(Size screen, int left, int right, int top, int bottom)
+        {
+            float x = screen.Width * left / 100f;
+            float y = screen.Height * top / 100f;
+            return new RectangleF(x, y, screen.Width - screen.Width * right / 100f - x, screen.Height - screen.Height * bottom / 100f - y);
+        }
+
+        /// <summary>
+        /// What display 2 shows: the current race and the line names in their order.
+        /// </summary>
+        private static string RaceAndLines()
+        {
+            return GVD2.CurrentRaceNum + "|" + GVD2.LineCountStart + "|" + string.Join("|", GVD2.GetLineNames().ToArray());
+        }
+
+        /// <summary>
+        /// Display 2: the current race's name in the lower corner TextLocationRaceName (0 left,
+        /// 1 right), the numbered line names stacked in the other lower corner.
+        /// </summary>
+        private void DrawRaceAndLines(Graphics g, Size screen)
+        {
+            lastRaceAndLines = RaceAndLines();
+            bool raceLeft = GVD2.TextLocationRaceName == 0;
+            if (GVD2.RaceNameOn)
+            {
+                string race = HeatInfo.GetRaceName(GVD0.CurSession, GVD0.CurHeat, GVD2.CurrentRaceNum);
+                if (!string.IsNullOrEmpty(race))
+                {
+                    DrawCornerStack(g, screen, new List<string> { race }, GVD2.FontSizeRaceName, GVD2.SpaceBetweenRaceName, raceLeft);
+                }
+            }
+            if (GVD2.LineNamesOn)
+            {
+                // Numbered as the page's preview: 1) from the top for Farthest, the highest
+                // number first for Nearest.
+                List<string> names = GVD2.GetLineNames();
+                List<string> lines = new List<string>();
+                for (int i = 0; i < names.Count; i++)
+                {
+                    int number = GVD2.LineCountStart == "Nearest" ? names.Count - i : i + 1;
+                    lines.Add(number + ") " + names[i]);
+                }
+                if (lines.Count > 0) { DrawCornerStack(g, screen, lines, GVD2.FontSizeLineNames, GVD2.SpaceBetweenLineNames, !raceLeft); }
+            }
+        }
+
+        /// <summary>
+        /// Texts stacked upwards from a lower corner, the last at the bottom, space percent of the
+        /// font height apart. The font size grows with the display's height.
+        /// </summary>
+        private static void DrawCornerStack(Graphics g, Size screen, List<string> texts, int fontSize, int space, bool left)
+        {
+            float size = Math.Max(1f, fontSize * screen.Height / 240f);
+            float margin = left ? screen.Width * GVD2.MarginLeft / 100f : screen.Width * GVD2.MarginRight / 100f;
+            float y = screen.Height - screen.Height * (left ? GVD2.MarginBottomLeft : GVD2.MarginBottomRight) / 100f;
+            for (int i = texts.Count - 1; i >= 0; i--)
+            {
+                SizeF plate = MeasurePlate(g, texts[i], size);
+                y -= plate.Height;
+                DrawTextPlate(g, texts[i], size, left ? margin : screen.Width - margin - plate.Width, y);
+                y -= size * space / 100f;
+            }
+        }
+
+        /// <summary>
+        /// Display 3's table at a base font size: the header row of closed races' names, turned
+        /// by GVD3.Angle degrees, and PP, Total, CF and GT where ticked; a row a line.
+        /// </summary>
+        private static List<Placed> ResultsLayout(Graphics g, float size, List<float> angles)
+        {
+            List<Placed> layout = new List<Placed>();
+            if (LastHeat.NumLines == 0) { return layout; }
+            List<string> heads = new List<string>();
+            List<Func<int, string>> cells = new List<Func<int, string>>();
+            for (int r = 1; r <= LastHeat.NumRaces; r++)
+            {
+                if (LastHeat.GetRaceStatus(r) != "Closed") { continue; }
+                int race = r;
+                heads.Add(LastHeat.GetRaceName(r));
+                cells.Add(l => LastHeat.GetPoint(race, l));
+            }
+            if (GVD3.DisplayPP) { heads.Add("PP"); cells.Add(LastHeat.GetPP); }
+            if (GVD3.DisplayT) { heads.Add("Total"); cells.Add(LastHeat.GetTotal); }
+            if (GVD3.DisplayCF) { heads.Add("CF"); cells.Add(LastHeat.GetCF); }
+            if (GVD3.DisplayGT) { heads.Add("GT"); cells.Add(LastHeat.GetGT); }
+
+            double angle = GVD3.Angle * Math.PI / 180;
+            float rowHeight = MeasurePlate(g, "Xg", size).Height * GVD3.SpaceBetweenLinesFactor / 100f;
+            float headHeight = rowHeight;
+            foreach (string head in heads)
+            {
+                SizeF s = MeasurePlate(g, head ?? "", size);
+                headHeight = Math.Max(headHeight, (float)(s.Width * Math.Abs(Math.Sin(angle)) + s.Height * Math.Abs(Math.Cos(angle))));
+            }
+
+            float x = 0;
+            for (int l = 1; l <= LastHeat.NumLines; l++)
+            {
+                string name = LastHeat.GetTpiName(l) ?? "";
+                layout.Add(new Placed { Text = name, Size = size, X = 0, Y = headHeight + (l - 1) * rowHeight });
+                angles.Add(0);
+                x = Math.Max(x, MeasurePlate(g, name, size).Width);
+            }
+            for (int c = 0; c < heads.Count; c++)
+            {
+                float width = MeasurePlate(g, "000", size).Width;
+                for (int l = 1; l <= LastHeat.NumLines; l++)
+                {
+                    string value = cells[c](l) ?? "";
+                    layout.Add(new Placed { Text = value, Size = size, X = x, Y = headHeight + (l - 1) * rowHeight });
+                    angles.Add(0);
+                    width = Math.Max(width, MeasurePlate(g, value, size).Width);
+                }
+                // The head stands at the foot of the header row, turned about its corner.
+                layout.Add(new Placed { Text = heads[c] ?? "", Size = size, X = x, Y = headHeight - (float)(size * Math.Abs(Math.Cos(angle))) - size / 2 });
+                angles.Add(GVD3.Angle);
+                x += width * GVD3.SpaceBetweenColsFactor / 100f;
+            }
+            return layout;
+        }
+
+        private static void DrawResults(Graphics g, Size screen)
+        {
+            RectangleF space = MarginBox(screen, GVD3.MarginLeft, GVD3.MarginRight, GVD3.MarginTop, GVD3.MarginBottom);
+            List<float> angles = new List<float>();
+            float size = BaseSize(g, f => ResultsLayout(g, f, new List<float>()), GVD3.AutoFormat, GVD3.FontFactorBase, space.Size, screen);
+            List<Placed> layout = ResultsLayout(g, size, angles);
+            if (layout.Count == 0) { return; }
+            SizeF extent = Extent(g, layout);
+            FillPlate(g, new RectangleF(space.X, space.Y, extent.Width, extent.Height));
+            for (int i = 0; i < layout.Count; i++)
+            {
+                DrawText(g, layout[i].Text, layout[i].Size, space.X + layout[i].X + size / 4, space.Y + layout[i].Y + size / 4, angles[i]);
             }
         }
 
@@ -352,17 +608,37 @@ namespace LANRENIX
         public static SizeF DrawTextPlate(Graphics g, string text, float fontSize, float x, float y)
         {
             SizeF plate = MeasurePlate(g, text, fontSize);
-            using (GraphicsPath path = PlatePath(new RectangleF(x, y, plate.Width, plate.Height), GVD0.Background))
+            FillPlate(g, new RectangleF(x, y, plate.Width, plate.Height));
+            DrawText(g, text, fontSize, x + fontSize / 4, y + fontSize / 4, 0);
+            return plate;
+        }
+
+        /// <summary>
+        /// A plate of GVD0.BackColor shaped by GVD0.Background.
+        /// </summary>
+        public static void FillPlate(Graphics g, RectangleF r)
+        {
+            using (GraphicsPath path = PlatePath(r, GVD0.Background))
             using (Brush back = new SolidBrush(GVD0.BackColor))
             {
                 if (path != null) { g.FillPath(back, path); }
             }
+        }
+
+        /// <summary>
+        /// A text in GVD0.ForeColor, its top-left corner at x, y, turned by angle degrees about it.
+        /// </summary>
+        public static void DrawText(Graphics g, string text, float fontSize, float x, float y, float angle)
+        {
             using (Font font = GetFont(fontSize))
             using (Brush fore = new SolidBrush(GVD0.ForeColor))
             {
-                g.DrawString(text, font, fore, x + fontSize / 4, y + fontSize / 4);
+                GraphicsState state = g.Save();
+                g.TranslateTransform(x, y);
+                g.RotateTransform(angle);
+                g.DrawString(text, font, fore, 0, 0);
+                g.Restore(state);
             }
-            return plate;
         }
 
         /// <summary>

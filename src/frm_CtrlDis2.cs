@@ -208,6 +208,17 @@ namespace LANRENIX
                 chbox_AutoShiftAtStop_Action();
             }
 
+            // ' Line Count Start   
+            if (!GVD2.ControlPanelVerified)  // Only initialize for the very first time of use.
+            {
+                // Initialize the lines names, they are not saved to file at this time ( 28-Oct-2018 )
+                GVD2.CurrentRaceNum = 1;
+                GVD2.ResetLineNames(GVD0.CurSession, GVD0.CurHeat);
+                // A reset gives the Farthest order, so Nearest needs the list reversed. This
+                // matches the reversal done when the count start is switched.
+                if (GVD2.LineCountStart == "Nearest") GVD2.ReverseLineNames();
+            }
+
             // Fill out the Preview - Step #1
             Array.Resize(ref lbl_LineNum, HeatInfo.GetNumLines(GVD0.CurSession, GVD0.CurHeat));
             Array.Resize(ref lbl_Preview, HeatInfo.GetNumLines(GVD0.CurSession, GVD0.CurHeat));
@@ -240,16 +251,6 @@ namespace LANRENIX
                 lCount = lCount + 1;
             }
 
-            // ' Line Count Start   
-            if (!GVD2.ControlPanelVerified)  // Only initialize for the very first time of use.
-            {
-                // Initialize the lines names, they are not saved to file at this time ( 28-Oct-2018 )
-                GVD2.CurrentRaceNum = 1;
-                GVD2.ResetLineNames(GVD0.CurSession, GVD0.CurHeat);
-                // A reset gives the Farthest order, so Nearest needs the list reversed. This
-                // matches the reversal done when the count start is switched.
-                if (GVD2.LineCountStart == "Nearest") GVD2.ReverseLineNames();
-            }
 
             DisplayCurrentRace();
             DisplayLineNamesInPreview();
