@@ -144,7 +144,15 @@ namespace LANRENIX
                 changed = true;
             }
 
-            for (int d = 1; d <= 7; d++)
+            // The one of displays 1 to 3 that a Start button made active goes first, so a restart
+            // of another in the same pass does not stop it.
+            int[] order = { 1, 2, 3, 4, 5, 6, 7 };
+            if (GVD0.ActiveDisplay >= 1 && GVD0.ActiveDisplay <= 3)
+            {
+                order[GVD0.ActiveDisplay - 1] = 1;
+                order[0] = GVD0.ActiveDisplay;
+            }
+            foreach (int d in order)
             {
                 string command = GetCommand(d);
                 if (command == "Start")

@@ -54,16 +54,9 @@ namespace LANRENIX
         /// </summary>
         public static string[] Download(string address)
         {
-            Uri uri = new Uri(address);
-            string[] user = Uri.UnescapeDataString(uri.UserInfo).Split(new char[] { ':' }, 2);
-            using (FtpClient client = new FtpClient(uri.Host, user[0], user.Length > 1 ? user[1] : "", uri.IsDefaultPort ? 21 : uri.Port))
+            string folder;
+            using (FtpClient client = Connect(address, out folder))
             {
-                client.Config.ConnectTimeout = 5000;
-                client.Config.ReadTimeout = 5000;
-                client.Config.DataConnectionConnectTimeout = 5000;
-                client.Config.DataConnectionReadTimeout = 5000;
-                client.Connect();
-                string folder = uri.AbsolutePath.TrimEnd('/') + "/";
                 string[] texts = new string[2];
                 string[] names = { File1, File2 };
                 for (int i = 0; i < 2; i++)
@@ -71,12 +64,38 @@ namespace LANRENIX
                     byte[] bytes;
                     if (!client.DownloadBytes(out bytes, folder + names[i]))
                     {
-                        throw new IOException(names[i] + " could not be downloaded from " + uri.Host);
+                        throw new IOException(names[i] + " could not be downloaded from " + client.Host);
                     }
                     texts[i] = Encoding.UTF8.GetString(bytes);
                 }
                 return texts;
             }
+        }
+
+        /// <summary>
+        /// Connects to an address of the form ftp://user:password@host:port/folder; folder ends
+        /// with "/". Throws FtpAuthenticationException on a refused login.
+        /// </summary>
+        public static FtpClient Connect(string address, out string folder)
+        {
+            Uri uri = new Uri(address);
+            string[] user = Uri.UnescapeDataString(uri.UserInfo).Split(new char[] { ':' }, 2);
+            FtpClient client = new FtpClient(uri.Host, user[0], user.Length > 1 ? user[1] : "", uri.IsDefaultPort ? 21 : uri.Port);
+            client.Config.ConnectTimeout = 5000;
+            client.Config.ReadTimeout = 5000;
+            client.Config.DataConnectionConnectTimeout = 5000;
+            client.Config.DataConnectionReadTimeout = 5000;
+            folder = Uri.UnescapeDataString(uri.AbsolutePath).TrimEnd('/') + "/";
+            try
+            {
+                client.Connect();
+            }
+            catch
+            {
+                client.Dispose();
+                throw;
+            }
+            return client;
         }
 
         /// <summary>

@@ -68,6 +68,7 @@ namespace LANRENIX
             engine = new DisplayEngine(preview);
             if (GVAPP.UseExternalUnit)
             {
+                ExternalUnit.Use(GVD0.ExternalUnitAddress);
                 // The display window fills the display monitor; the bounds hold where no window
                 // manager maximizes it.
                 frm_DisplayHide displayWindow = new frm_DisplayHide();
@@ -126,7 +127,7 @@ namespace LANRENIX
         /// </summary>
         private string ExternalUnitState()
         {
-            return "0";
+            return ExternalUnit.Check(GVD0.ExternalUnitAddress);
         }
 
         private void ConfigureButtons()
@@ -222,6 +223,17 @@ namespace LANRENIX
         #endregion
 
         /// <summary>
+        /// Moves this window to a monitor, across its top; GVD0.PrimaryMonitorSize follows.
+        /// </summary>
+        public void MoveToMonitor(int monitor)
+        {
+            Rectangle bounds = Screen.AllScreens[monitor].Bounds;
+            GVD0.PrimaryMonitorSize = bounds.Size;
+            Bounds = new Rectangle(bounds.X, bounds.Y, bounds.Width, GVD0.PrimaryMonitorHeaderHeight);
+            ConfigureButtons();
+        }
+
+        /// <summary>
         /// Opens a page below the header, or brings it forward when it is already open. The page
         /// reads the header height from AccessibleName.
         /// </summary>
@@ -283,6 +295,7 @@ namespace LANRENIX
                 engine.Stop();
                 // Reached only past the intro pages.
                 LastUsedSettings.Save();
+                ExternalUnit.Release(GVD0.ExternalUnitAddress);
             }
         }
 

@@ -98,6 +98,10 @@ namespace LANRENIX
                 MessageBox.Show("Cant' move the Control Window during a display is active.");
                 return;
             }
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f is frm_ControlMain) { ((frm_ControlMain)f).MoveToMonitor(MonitorNumber); }
+            }
         }
 
         private void btn_MonitorDisplay_Click(System.Object sender, MouseEventArgs e)
@@ -109,6 +113,18 @@ namespace LANRENIX
                 MessageBox.Show("Cant' move the Display Window during a display is active.");
                 return;
             }
+            GVD0.DisplayMonitor = (byte)MonitorNumber;
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f is frm_DisplayHide)
+                {
+                    f.WindowState = FormWindowState.Normal;
+                    f.Bounds = Screen.AllScreens[MonitorNumber].Bounds;
+                    f.WindowState = FormWindowState.Maximized;
+                }
+            }
+            // The frame takes the new monitor's size.
+            GVD0.UpdateDisplayWindow = true;
         }
 
         private void chbox_DevelopmentMode_CheckedChanged(System.Object sender, System.EventArgs e)

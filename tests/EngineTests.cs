@@ -81,8 +81,7 @@ namespace LANRENIX.Tests
         [Fact]
         public void TheSequenceShowsTheNextLineAfterThePauseAndStopEndsIt()
         {
-            HeatInfo.ResetHeatInfo(new[] { "", "Ind", "1", "1", "1", "3", "False", "False", "Race 1",
-                                           "Ann", "Red", "Pony A", "Ben", "Blue", "Pony B", "Cat", "Gold", "Pony C" });
+            Assert.Null(LiveStream.LoadTutorial());
             GVD0.CurSession = 1; GVD0.CurHeat = 1;
             GVD1.AutoStop = true; GVD1.AutoStopDelay = 2; GVD1.AutoPause = 2;
             GVD1.RunAllInSequence = true; GVD1.DelayRunAllInSequence = false;

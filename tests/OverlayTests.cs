@@ -23,8 +23,10 @@ namespace LANRENIX.Tests
             engine = new DisplayEngine(null);
         }
 
-        private void Start(Action<string> post)
+        /// <summary>A page's Start button: display 1, 2 or 3 becomes the active one.</summary>
+        private void Start(int display, Action<string> post)
         {
+            GVD0.ActiveDisplay = display;
             post("Start");
             engine.Tick(t0.AddSeconds(tick++));
         }
@@ -48,13 +50,13 @@ namespace LANRENIX.Tests
         {
             GVD1.CurrentToDisplay = 1;
             GVD1.MarginLeft = 5;
-            Start(c => GVD1.dActionCommand = c);
+            Start(1, c => GVD1.dActionCommand = c);
             Rectangle before = Plates();
             Assert.False(before.IsEmpty);
             Assert.InRange(before.Left, engine.Frame.Width * 5 / 100 - 2, engine.Frame.Width * 5 / 100 + 2);
 
             GVD1.MarginLeft = 20;
-            Start(c => GVD1.dActionCommand = c);
+            Start(1, c => GVD1.dActionCommand = c);
             Assert.True(Plates().Left > before.Left + engine.Frame.Width / 10);
             GVD1.MarginLeft = 5;
         }
@@ -66,16 +68,16 @@ namespace LANRENIX.Tests
             GVD2.CurrentRaceNum = 1;
             GVD2.LineNamesOn = false;
             GVD2.TextLocationRaceName = 0;
-            Start(c => GVD2.dActionCommand = c);
+            Start(2, c => GVD2.dActionCommand = c);
             Rectangle left = Plates();
             Assert.True(left.Right < engine.Frame.Width / 2 && left.Top > engine.Frame.Height / 2);
 
             GVD2.TextLocationRaceName = 1;
-            Start(c => GVD2.dActionCommand = c);
+            Start(2, c => GVD2.dActionCommand = c);
             Assert.True(Plates().Left > engine.Frame.Width / 2);
 
             GVD2.LineNamesOn = true;
-            Start(c => GVD2.dActionCommand = c);
+            Start(2, c => GVD2.dActionCommand = c);
             Rectangle both = Plates();
             Assert.True(both.Left < engine.Frame.Width / 2 && both.Height > left.Height);
             GVD2.TextLocationRaceName = 0;
@@ -86,12 +88,12 @@ namespace LANRENIX.Tests
         {
             GVD3.AutoFormat = false;
             GVD3.DisplayPP = false;
-            Start(c => GVD3.dActionCommand = c);
+            Start(3, c => GVD3.dActionCommand = c);
             Rectangle without = Plates();
             Assert.False(without.IsEmpty);
 
             GVD3.DisplayPP = true;
-            Start(c => GVD3.dActionCommand = c);
+            Start(3, c => GVD3.dActionCommand = c);
             Assert.True(Plates().Width > without.Width);
             GVD3.AutoFormat = true;
         }
@@ -100,17 +102,19 @@ namespace LANRENIX.Tests
         public void NoDataDrawsNothing()
         {
             GVD1.CurrentToDisplay = 0;
-            Start(c => GVD1.dActionCommand = c);
-            Assert.True(Plates().IsEmpty);
+            Start(1, c => GVD1.dActionCommand = c);
+            Assert.Equal(Rectangle.Empty, Plates());
             GVD1.CurrentToDisplay = 1;
 
-            LastHeat.ResetLastHeat(new[] { "", "Open", "1", "1", "0", "0", "False", "False", "False", "-" });
-            Start(c => GVD3.dActionCommand = c);
-            Assert.True(Plates().IsEmpty);
+            string heats = System.IO.File.ReadAllText(System.IO.Path.Combine(LiveStream.TutorialFolder, LiveStream.File1));
+            Assert.Null(LiveStream.Apply(new[] { heats, "\nOpen\n1\n1\n0\n0\nFalse\nFalse\nFalse\n-" }, null));
+            Assert.Equal(0, LastHeat.NumLines);
+            Start(3, c => GVD3.dActionCommand = c);
+            Assert.Equal(Rectangle.Empty, Plates());
 
             GVD2.GetLineNames().Clear();
             GVD2.CurrentRaceNum = 0;
-            Start(c => GVD2.dActionCommand = c);
+            Start(2, c => GVD2.dActionCommand = c);
             Assert.True(Plates().IsEmpty);
         }
     }
