@@ -62,6 +62,10 @@ namespace LANRENIX
 
             // The preview sets GVD0.PreviewWindowLocation and Size, which the pages read.
             preview = new frm_Preview();
+            // As for the pages (see OpenPage), the borderless look is set before the window exists.
+            preview.ControlBox = false;
+            preview.ShowInTaskbar = false;
+            preview.FormBorderStyle = FormBorderStyle.None;
             preview.StartPosition = FormStartPosition.Manual;
             preview.Show();
 
@@ -72,6 +76,7 @@ namespace LANRENIX
                 // The display window fills the display monitor; the bounds hold where no window
                 // manager maximizes it.
                 frm_DisplayHide displayWindow = new frm_DisplayHide();
+                displayWindow.ControlBox = false;
                 displayWindow.StartPosition = FormStartPosition.Manual;
                 displayWindow.Bounds = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds;
                 displayWindow.Show();
@@ -249,7 +254,12 @@ namespace LANRENIX
                 }
             }
             page.AccessibleName = Convert.ToString(GVD0.PrimaryMonitorHeaderHeight);
-            // The page maximizes itself; these bounds hold where no window manager does that.
+            // The page makes itself borderless and maximized when it loads. Set before its window
+            // exists, Mono need not make that window again; the bounds hold where no window
+            // manager maximizes.
+            page.ControlBox = false;
+            page.ShowInTaskbar = false;
+            page.FormBorderStyle = FormBorderStyle.None;
             page.StartPosition = FormStartPosition.Manual;
             page.Bounds = Screen.PrimaryScreen.WorkingArea;
             page.Show();

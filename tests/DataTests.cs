@@ -117,7 +117,7 @@ namespace LANRENIX.Tests
         {
             StartInfoCentre();
             LastUsedSettings.Save();
-            var buttons = UI.AllOK();
+            var buttons = UI.LastUsed();
             buttons[typeof(frm_Intro4)] = "btn_UseInternet";
             frm_ControlMain main = UI.Start(buttons);
             for (int i = 0; i < 50 && HeatInfo.CompType != 2; i++) UI.Pump(100);
@@ -135,7 +135,7 @@ namespace LANRENIX.Tests
             int margin = GVD1.MarginLeft;
             string text = GVD5.TextToDisplay;
 
-            frm_ControlMain main = UI.Start(UI.AllOK());
+            frm_ControlMain main = UI.Start(UI.LastUsed());
             GVD0.ForeColor = Color.FromArgb(255, 10, 20, 30);
             GVD1.MarginLeft = 17;
             GVD5.TextToDisplay = "Saved ticker";
@@ -143,13 +143,11 @@ namespace LANRENIX.Tests
             UI.Pump(100);
             GVD0.ForeColor = fore; GVD1.MarginLeft = margin; GVD5.TextToDisplay = text;
 
-            var factory = UI.AllOK();
-            factory[typeof(frm_Intro2)] = "rbtn_FactoryDefault,btn_OK";
-            UI.Start(factory);
+            UI.Start(UI.AllOK());
             Assert.Equal(margin, GVD1.MarginLeft);
             Assert.Equal(fore, GVD0.ForeColor);
 
-            UI.Start(UI.AllOK());
+            UI.Start(UI.LastUsed());
             Assert.Equal(Color.FromArgb(255, 10, 20, 30).ToArgb(), GVD0.ForeColor.ToArgb());
             Assert.Equal(17, GVD1.MarginLeft);
             Assert.Equal("Saved ticker", GVD5.TextToDisplay);

@@ -66,7 +66,7 @@ namespace LANRENIX.Tests
             GVD0.ExternalUnitAddress = At("encoder", "secret", "stream");
             LastUsedSettings.Save();
             var main = new frm_ControlMain();
-            using (var clicker = new Clicker(UI.AllOK()))
+            using (var clicker = new Clicker(UI.LastUsed()))
             {
                 main.Show();
                 UI.Pump(300);
@@ -88,7 +88,7 @@ namespace LANRENIX.Tests
             StartUnit();
             GVD0.ExternalUnitAddress = At("encoder", "secret", "stream");
             LastUsedSettings.Save();
-            frm_ControlMain main = UI.Start(UI.AllOK());
+            frm_ControlMain main = UI.Start(UI.LastUsed());
             GVD1.dActionCommand = GVD2.dActionCommand = GVD3.dActionCommand = null;
             ((Button)main.Controls.Find("btn_Technical", true)[0]).PerformClick();
             UI.Pump(300);

@@ -12,6 +12,12 @@ namespace LANRENIX.Tests
 {
     public class StartTests : IDisposable
     {
+        public StartTests()
+        {
+            // No external unit answers here.
+            GVD0.ExternalUnitAddress = "ftp://encoder:encoder@127.0.0.1:1/stream";
+        }
+
         public void Dispose()
         {
             UI.CloseAll();

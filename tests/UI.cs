@@ -54,16 +54,27 @@ namespace LANRENIX.Tests
 
     public static class UI
     {
-        /// <summary>The intro pages' buttons that reach the main window with the tutorial.</summary>
+        /// <summary>
+        /// The intro pages' buttons that reach the main window with the factory default settings
+        /// and the tutorial.
+        /// </summary>
         public static Dictionary<Type, string> AllOK()
         {
             return new Dictionary<Type, string>
             {
                 { typeof(frm_Intro1), "btn_OK" },
-                { typeof(frm_Intro2), "btn_OK" },
+                { typeof(frm_Intro2), "rbtn_FactoryDefault,btn_OK" },
                 { typeof(frm_Intro3), "btn_Tutorial" },
                 { typeof(frm_Intro4), "btn_Tutorial" },
             };
+        }
+
+        /// <summary>As AllOK, with the last used settings.</summary>
+        public static Dictionary<Type, string> LastUsed()
+        {
+            var buttons = AllOK();
+            buttons[typeof(frm_Intro2)] = "rbtn_LastUsed,btn_OK";
+            return buttons;
         }
 
         /// <summary>Starts the program's main window, clicking through the intro pages.</summary>
