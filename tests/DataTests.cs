@@ -7,17 +7,13 @@ using Xunit;
 
 namespace LANRENIX.Tests
 {
-    public class DataTests : IDisposable
-    {
-        private readonly string saved = File.Exists(LastUsedSettings.FileName) ? File.ReadAllText(LastUsedSettings.FileName) : null;
-        private Process server;
+    public class DataTests : ProgramTests
+    {        private Process server;
         private string folder;
 
-        public void Dispose()
+        public override void Dispose()
         {
-            UI.CloseAll();
-            if (saved != null) File.WriteAllText(LastUsedSettings.FileName, saved);
-            else if (File.Exists(LastUsedSettings.FileName)) File.Delete(LastUsedSettings.FileName);
+            base.Dispose();
             if (server != null && !server.HasExited) server.Kill();
         }
 

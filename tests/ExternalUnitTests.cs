@@ -11,19 +11,17 @@ using Xunit;
 namespace LANRENIX.Tests
 {
     /// <summary>The external unit's stand-in: pyftpdlib serving a folder on this machine.</summary>
-    public class ExternalUnitTests : IDisposable
+    public class ExternalUnitTests : ProgramTests
     {
         private readonly string address = GVD0.ExternalUnitAddress;
-        private readonly string saved = File.Exists(LastUsedSettings.FileName) ? File.ReadAllText(LastUsedSettings.FileName) : null;
         private Process server;
         private string root;
         private int port;
 
-        public void Dispose()
+        public override void Dispose()
         {
-            UI.CloseAll();
             GVD0.ExternalUnitAddress = address;
-            if (saved != null) File.WriteAllText(LastUsedSettings.FileName, saved);
+            base.Dispose();
             if (server != null && !server.HasExited) server.Kill();
         }
 

@@ -10,17 +10,12 @@ using Xunit;
 
 namespace LANRENIX.Tests
 {
-    public class StartTests : IDisposable
+    public class StartTests : ProgramTests
     {
         public StartTests()
         {
             // No external unit answers here.
             GVD0.ExternalUnitAddress = "ftp://encoder:encoder@127.0.0.1:1/stream";
-        }
-
-        public void Dispose()
-        {
-            UI.CloseAll();
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -49,6 +50,22 @@ namespace LANRENIX.Tests
         public void Dispose()
         {
             timer.Dispose();
+        }
+    }
+
+    /// <summary>
+    /// Tests that start the program: the program writes "Last Used Settings.txt" when it ends, so
+    /// the file that was there is put back afterwards.
+    /// </summary>
+    public abstract class ProgramTests : IDisposable
+    {
+        private readonly string saved = File.Exists(LastUsedSettings.FileName) ? File.ReadAllText(LastUsedSettings.FileName) : null;
+
+        public virtual void Dispose()
+        {
+            UI.CloseAll();
+            if (saved != null) File.WriteAllText(LastUsedSettings.FileName, saved);
+            else if (File.Exists(LastUsedSettings.FileName)) File.Delete(LastUsedSettings.FileName);
         }
     }
 
