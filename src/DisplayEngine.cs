@@ -57,7 +57,7 @@ namespace LANRENIX
         public Form DisplayWindow
         {
             get { return displayWindow; }
-            set { displayWindow = value; Show(); }
+            set { displayWindow = value; ShowFrame(); }
         }
 
         public void Start()
@@ -262,14 +262,14 @@ namespace LANRENIX
             }
             Bitmap oldFrame = frame;
             frame = newFrame;
-            Show();
+            ShowFrame();
             if (oldFrame != null) { oldFrame.Dispose(); }
         }
 
         /// <summary>
         /// Hands the frame to the preview, scaled to its size, and to the display window.
         /// </summary>
-        private void Show()
+        private void ShowFrame()
         {
             foreach (Form f in new Form[] { preview, displayWindow })
             {

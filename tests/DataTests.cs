@@ -1,21 +1,12 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
-using System.Net.Sockets;
 using Xunit;
 
 namespace LANRENIX.Tests
 {
     public class DataTests : ProgramTests
-    {        private Process server;
-        private string folder;
-
-        public override void Dispose()
-        {
-            base.Dispose();
-            if (server != null && !server.HasExited) server.Kill();
-        }
+    {        private string folder;
 
         /// <summary>The Info Centre stand-in: pyftpdlib on this machine serving a copy of stubs/infocentre.</summary>
         private void StartInfoCentre()
@@ -24,14 +15,7 @@ namespace LANRENIX.Tests
             Directory.CreateDirectory(folder);
             string stub = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "stubs", "infocentre");
             foreach (string f in new[] { LiveStream.File1, LiveStream.File2 }) File.Copy(Path.Combine(stub, f), Path.Combine(folder, f));
-            int port = new Random().Next(20000, 40000);
-            server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -u info -P centre -d " + folder + " -w")
-            { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", port)) break; }
-                catch (SocketException) { System.Threading.Thread.Sleep(100); }
-            }
+            int port = StartFtpServer(folder, "info", "centre");
             GVD0.InfoCentreAddress = "ftp://info:centre@127.0.0.1:" + port + "/";
         }
 

@@ -1,9 +1,7 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -14,7 +12,6 @@ namespace LANRENIX.Tests
     public class ExternalUnitTests : ProgramTests
     {
         private readonly string address = GVD0.ExternalUnitAddress;
-        private Process server;
         private string root;
         private int port;
 
@@ -22,21 +19,13 @@ namespace LANRENIX.Tests
         {
             GVD0.ExternalUnitAddress = address;
             base.Dispose();
-            if (server != null && !server.HasExited) server.Kill();
         }
 
         private void StartUnit()
         {
             root = Path.Combine(Path.GetTempPath(), "unit" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(root, "stream"));
-            port = new Random().Next(20000, 40000);
-            server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -u encoder -P secret -d " + root + " -w")
-            { UseShellExecute = false, RedirectStandardError = true, RedirectStandardOutput = true });
-            for (int i = 0; i < 100; i++)
-            {
-                try { using (new TcpClient("127.0.0.1", port)) break; }
-                catch (SocketException) { System.Threading.Thread.Sleep(100); }
-            }
+            port = StartFtpServer(root, "encoder", "secret");
         }
 
         private string At(string user, string password, string folder)

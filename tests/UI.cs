@@ -1,5 +1,7 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
+using System.Net.Sockets;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -60,12 +62,31 @@ namespace LANRENIX.Tests
     public abstract class ProgramTests : IDisposable
     {
         private readonly string saved = File.Exists(LastUsedSettings.FileName) ? File.ReadAllText(LastUsedSettings.FileName) : null;
+        private Process server;
 
         public virtual void Dispose()
         {
             UI.CloseAll();
             if (saved != null) File.WriteAllText(LastUsedSettings.FileName, saved);
             else if (File.Exists(LastUsedSettings.FileName)) File.Delete(LastUsedSettings.FileName);
+            if (server != null && !server.HasExited) server.Kill();
+        }
+
+        /// <summary>
+        /// The stand-in for the Info Centre and the external unit: Debian's pyftpdlib serving a
+        /// folder on this machine; returns its port once it answers.
+        /// </summary>
+        protected int StartFtpServer(string folder, string user, string password)
+        {
+            int port = new Random().Next(20000, 40000);
+            server = Process.Start(new ProcessStartInfo("/usr/bin/python3", "-m pyftpdlib -i 127.0.0.1 -p " + port + " -u " + user + " -P " + password + " -d " + folder + " -w")
+            { UseShellExecute = false });
+            for (int i = 0; i < 100; i++)
+            {
+                try { using (new TcpClient("127.0.0.1", port)) break; }
+                catch (SocketException) { System.Threading.Thread.Sleep(100); }
+            }
+            return port;
         }
     }
 
