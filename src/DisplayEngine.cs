@@ -157,9 +157,11 @@ namespace LANRENIX
                 string command = GetCommand(d);
                 if (command == "Start")
                 {
-                    // Displays 1 to 3 share the screen: starting one stops the other two.
+                    // Displays 1 to 3 share the screen: starting one stops the other two, and
+                    // display 1's sequence with it.
                     if (d <= 3)
                     {
+                        if (d != 1) { nextInSequence = null; }
                         for (int o = 1; o <= 3; o++)
                         {
                             if (o != d && (displaying[o] | GetCommand(o) != null)) { TakeOff(o); }
