@@ -521,8 +521,17 @@ namespace LANRENIX
             float size = BaseSize(g, f => ResultsLayout(g, f, new List<float>()), GVD3.AutoFormat, GVD3.FontFactorBase, space.Size, screen);
             List<Placed> layout = ResultsLayout(g, size, angles);
             if (layout.Count == 0) { return; }
+            // A plate for the header row and one for each line's row, the width of the table.
             SizeF extent = Extent(g, layout);
-            FillPlate(g, new RectangleF(space.X, space.Y, extent.Width, extent.Height));
+            bool header = true;
+            foreach (Placed p in layout)
+            {
+                // The lines' names stand at X 0, the first below the header row.
+                if (p.X != 0) { continue; }
+                if (header) { FillPlate(g, new RectangleF(space.X, space.Y, extent.Width, p.Y)); }
+                header = false;
+                FillPlate(g, new RectangleF(space.X, space.Y + p.Y, extent.Width, MeasurePlate(g, p.Text, size).Height));
+            }
             for (int i = 0; i < layout.Count; i++)
             {
                 DrawText(g, layout[i].Text, layout[i].Size, space.X + layout[i].X + size / 4, space.Y + layout[i].Y + size / 4, angles[i]);
