@@ -32,6 +32,10 @@ namespace LANRENIX
         /// Display 2's race and line order as last drawn; the shift and Far/Near buttons change it.
         /// </summary>
         private string lastRaceAndLines;
+        /// <summary>
+        /// The common look as last drawn; frm_Config and frm_Colors change it.
+        /// </summary>
+        private string lastLook;
 
         private Bitmap frame;
 
@@ -202,6 +206,7 @@ namespace LANRENIX
             }
 
             if (displaying[2] && RaceAndLines() != lastRaceAndLines) { changed = true; }
+            if (Look() != lastLook) { changed = true; }
 
             if (displaying[7] && now >= nextCountDown)
             {
@@ -244,6 +249,7 @@ namespace LANRENIX
         /// </summary>
         public void Render()
         {
+            lastLook = Look();
             Size size = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds.Size;
             Bitmap newFrame = new Bitmap(size.Width, size.Height);
             using (Graphics g = Graphics.FromImage(newFrame))
@@ -599,6 +605,14 @@ namespace LANRENIX
         #endregion
 
         #region Common look
+
+        /// <summary>
+        /// The font, colours and background shape that every overlay is drawn with.
+        /// </summary>
+        private static string Look()
+        {
+            return GVD0.gFontFamily + "|" + GVD0.gFontStyle + "|" + GVD0.ForeColor.ToArgb() + "|" + GVD0.BackColor.ToArgb() + "|" + GVD0.Background;
+        }
 
         /// <summary>
         /// The font of frm_Config: GVD0.gFontFamily and gFontStyle, the size in pixels.

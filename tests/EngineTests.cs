@@ -128,7 +128,6 @@ namespace LANRENIX.Tests
             Assert.True(plate > 0);
 
             GVD0.Background = 5;
-            GVD6.dActionCommand = "Start";
             engine.Tick(t0.AddSeconds(1));
             int rounded = Count(GVD0.BackColor);
             Assert.InRange(rounded, 1, plate - 1);
