@@ -104,7 +104,8 @@ namespace LANRENIX
                 LastUsedSettings.Load();
             }
 
-            string externalUnitState = ExternalUnitState();
+            // null when the unit is reachable, accepted and free; else frm_Intro3's state.
+            string externalUnitState = ExternalUnit.Check(GVD0.ExternalUnitAddress);
             GVAPP.UseExternalUnit = externalUnitState == null;
             if (externalUnitState != null)
             {
@@ -124,15 +125,6 @@ namespace LANRENIX
                 GVAPP.UseInfoCentre = result == DialogResult.Yes;
             }
             return true;
-        }
-
-        /// <summary>
-        /// null when the external unit can be used, else frm_Intro3's state: "0" not found, "1" not
-        /// accepted, "2" in use.
-        /// </summary>
-        private string ExternalUnitState()
-        {
-            return ExternalUnit.Check(GVD0.ExternalUnitAddress);
         }
 
         private void ConfigureButtons()
