@@ -219,6 +219,16 @@ namespace LANRENIX
         }
 
         /// <summary>
+        /// Displays 1 to 3 that show are drawn again for new competition data or another heat.
+        /// </summary>
+        public static void RedrawCompetitionDisplays()
+        {
+            if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
+            if (GVD2.dActionCommand == "Displaying") { GVD2.dActionCommand = "Start"; }
+            if (GVD3.dActionCommand == "Displaying") { GVD3.dActionCommand = "Start"; }
+        }
+
+        /// <summary>
         /// Takes an overlay off, as Stop does; Stop on display 1 also ends its sequence.
         /// </summary>
         private void TakeOff(int display)
@@ -577,10 +587,8 @@ namespace LANRENIX
         private static void DrawTextLine(Graphics g, Size screen, string text, int fontFactor, int baseLocation, int adjustedLeftRight, int adjustedUpDown, int marginLeft, int marginRight, int marginTop, int marginBottom)
         {
             if (string.IsNullOrEmpty(text)) { return; }
-            float left = screen.Width * marginLeft / 100f;
-            float right = screen.Width - screen.Width * marginRight / 100f;
-            float top = screen.Height * marginTop / 100f;
-            float bottom = screen.Height - screen.Height * marginBottom / 100f;
+            RectangleF space = MarginBox(screen, marginLeft, marginRight, marginTop, marginBottom);
+            float left = space.Left, right = space.Right, top = space.Top, bottom = space.Bottom;
 
             float fontSize = Math.Max(1f, screen.Height / 10f * fontFactor / 100f);
             SizeF plate = MeasurePlate(g, text, fontSize);

@@ -125,9 +125,7 @@ namespace LANRENIX
                 // Overlays that show competition data are drawn again with the new data.
                 if (changed)
                 {
-                    if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
-                    if (GVD2.dActionCommand == "Displaying") { GVD2.dActionCommand = "Start"; }
-                    if (GVD3.dActionCommand == "Displaying") { GVD3.dActionCommand = "Start"; }
+                    DisplayEngine.RedrawCompetitionDisplays();
                 }
                 return null;
             }

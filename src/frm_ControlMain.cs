@@ -212,9 +212,7 @@ namespace LANRENIX
         private void HeatChanged()
         {
             GVD2.ControlPanelVerified = false;
-            if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
-            if (GVD2.dActionCommand == "Displaying") { GVD2.dActionCommand = "Start"; }
-            if (GVD3.dActionCommand == "Displaying") { GVD3.dActionCommand = "Start"; }
+            DisplayEngine.RedrawCompetitionDisplays();
         }
 
         #endregion
