@@ -239,7 +239,10 @@ namespace LANRENIX
                 if (open.GetType() == page.GetType())
                 {
                     page.Dispose();
+                    // The open page comes forward; the header and the preview stay in front of it.
                     open.BringToFront();
+                    preview.BringToFront();
+                    BringToFront();
                     return;
                 }
             }

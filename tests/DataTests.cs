@@ -114,6 +114,7 @@ namespace LANRENIX.Tests
             Color fore = GVD0.ForeColor;
             int margin = GVD1.MarginLeft;
             string text = GVD5.TextToDisplay;
+            LastUsedSettings.Save();
 
             frm_ControlMain main = UI.Start(UI.LastUsed());
             GVD0.ForeColor = Color.FromArgb(255, 10, 20, 30);

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Windows.Forms;
 using Xunit;
 
 namespace LANRENIX.Tests
@@ -96,6 +97,39 @@ namespace LANRENIX.Tests
             Start(3, c => GVD3.dActionCommand = c);
             Assert.True(Plates().Width > without.Width);
             GVD3.AutoFormat = true;
+        }
+
+        [Fact]
+        public void ThePageEmblemIsDrawnInItsCornerScaledBySizeFactor()
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "emblem.png");
+            using (var b = new Bitmap(200, 100))
+            {
+                using (Graphics g = Graphics.FromImage(b)) g.Clear(GVD0.BackColor);
+                b.Save(file, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            GVD4.FileLocation = file;
+            GVD4.CornerLocation = 0; GVD4.SizeFactor = 50; GVD4.MarginLeft = GVD4.MarginRight = GVD4.MarginTopLeft = GVD4.MarginTopRight = 3;
+            var page = new frm_CtrlDis4 { AccessibleName = "0" };
+            page.Show();
+            UI.Pump(200);
+            ((Button)page.Controls.Find("btn_Start", true)[0]).PerformClick();
+            engine.Tick(t0);
+            Rectangle r = Plates();
+            int w = engine.Frame.Width, h = engine.Frame.Height;
+            Assert.InRange(r.Width, 96, 100);
+            Assert.InRange(r.Height, 46, 50);
+            Assert.InRange(r.Left, w * 3 / 100 - 2, w * 3 / 100 + 2);
+            Assert.InRange(r.Top, h * 3 / 100 - 2, h * 3 / 100 + 2);
+
+            ((RadioButton)page.Controls.Find("rbtn_TopRight", true)[0]).Checked = true;
+            ((NumericUpDown)page.Controls.Find("nud_ScaleFactor", true)[0]).Value = 25;
+            engine.Tick(t0.AddSeconds(1));
+            r = Plates();
+            Assert.InRange(r.Width, 46, 50);
+            Assert.InRange(r.Right, w * 97 / 100 - 3, w * 97 / 100);
+            page.Close();
+            GVD4.dActionCommand = null;
         }
 
         [Fact]

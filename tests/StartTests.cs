@@ -65,6 +65,19 @@ namespace LANRENIX.Tests
         }
 
         [Fact]
+        public void TheLicenceAndDocumentationPagesShowTheirTexts()
+        {
+            foreach (Form page in new Form[] { new frm_Licence(), new frm_Help() })
+            {
+                page.Show();
+                UI.Pump(200);
+                string text = page.Controls.OfType<RichTextBox>().Single().Text;
+                Assert.StartsWith(page is frm_Licence ? "Licence" : "Documentation", text);
+                Assert.True(text.Length > 100);
+            }
+        }
+
+        [Fact]
         public void SetColorWritesTheDesktopColourAndClearsTheWallpaper()
         {
             WPCC.SetColor(Color.FromArgb(1, 200, 30));

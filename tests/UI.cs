@@ -21,6 +21,7 @@ namespace LANRENIX.Tests
         private readonly Dictionary<Type, string> buttons;
         private readonly Dictionary<Form, int> ticks = new Dictionary<Form, int>();
         public readonly List<string> Seen = new List<string>();
+        public readonly List<string> Refused = new List<string>();
 
         public Clicker(Dictionary<Type, string> buttons)
         {
@@ -38,9 +39,17 @@ namespace LANRENIX.Tests
                     if (n != 3) continue;
                     Seen.Add(f.GetType().Name + ":" + f.AccessibleName);
                     // A list such as "rbtn_FactoryDefault,btn_OK" is clicked in order.
+                    // Only what an operator can click: a disabled or hidden control is refused and
+                    // the page closed (Cancel), so the test fails.
                     foreach (string part in name.Split(','))
                     {
                         Control c = f.Controls.Find(part, true)[0];
+                        if (!c.Enabled || !c.Visible)
+                        {
+                            Refused.Add(f.GetType().Name + ":" + part);
+                            f.Close();
+                            break;
+                        }
                         if (c is RadioButton) ((RadioButton)c).Checked = true;
                         else ((Button)c).PerformClick();
                     }
@@ -119,10 +128,11 @@ namespace LANRENIX.Tests
         public static frm_ControlMain Start(Dictionary<Type, string> buttons)
         {
             var main = new frm_ControlMain();
-            using (new Clicker(buttons))
+            using (var clicker = new Clicker(buttons))
             {
                 main.Show();
                 Pump(300);
+                Assert.Empty(clicker.Refused);
             }
             return main;
         }
