@@ -512,9 +512,10 @@ namespace LANRENIX
                 angles.Add(0);
                 x = Math.Max(x, MeasurePlate(g, name, size).Width);
             }
+            float narrowest = MeasurePlate(g, "000", size).Width;
             for (int c = 0; c < heads.Count; c++)
             {
-                float width = MeasurePlate(g, "000", size).Width;
+                float width = narrowest;
                 for (int l = 1; l <= LastHeat.NumLines; l++)
                 {
                     string value = cells[c](l) ?? "";
