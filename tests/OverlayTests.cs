@@ -87,16 +87,21 @@ namespace LANRENIX.Tests
         [Fact]
         public void TheResultsTableGainsAColumnWhenDisplayPPIsSet()
         {
+            // A base size at which the table fits the frame with Arial's widths or DejaVu Sans's.
+            int fontFactorBase = GVD3.FontFactorBase;
             GVD3.AutoFormat = false;
+            GVD3.FontFactorBase = 40;
             GVD3.DisplayPP = false;
             Start(3, c => GVD3.dActionCommand = c);
             Rectangle without = Plates();
             Assert.False(without.IsEmpty);
+            Assert.True(without.Right < engine.Frame.Width - 2, "the table without PP runs past the frame");
 
             GVD3.DisplayPP = true;
             Start(3, c => GVD3.dActionCommand = c);
             Assert.True(Plates().Width > without.Width);
             GVD3.AutoFormat = true;
+            GVD3.FontFactorBase = fontFactorBase;
         }
 
         [Fact]
