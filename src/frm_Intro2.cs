@@ -37,7 +37,7 @@ namespace LANRENIX
 
             // Without a saved file, Last Used is disabled, leaving Factory Default as the only
             // choice.
-            if (File.Exists(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) + @"\SyveVel Livestream Service\Last Used Settings.txt"))
+            if (File.Exists(LastUsedSettings.FileName))
             {
                 // Setting Checked also raises CheckedChanged, which writes the same name.
                 rbtn_LastUsed.Checked = true;
