@@ -6,7 +6,8 @@ using Xunit;
 namespace LANRENIX.Tests
 {
     public class DataTests : ProgramTests
-    {        private string folder;
+    {
+        private string folder;
 
         /// <summary>The Info Centre stand-in: pyftpdlib on this machine serving a copy of stubs/infocentre.</summary>
         private void StartInfoCentre()
