@@ -199,11 +199,12 @@ namespace LANRENIX
 
             // Field 0 is never read; the type name is in field 1.
             int iS = 1;
+            _compType = 0;
             if (liveStream1[iS] == "Ind") { _compType = 1; }
             if (liveStream1[iS] == "Pair") { _compType = 2; }
             if (liveStream1[iS] == "Team") { _compType = 3; }
-            // An unrecognised type keeps the previous value, which is 0 on first load. Parsing
-            // still continues, but then no line data is read.
+            // An unrecognised type leaves 0, also after an earlier load. Parsing still continues,
+            // but then no line data is read.
             if (_compType != 1 & _compType != 2 & _compType != 3)
             {
                 MessageBox.Show("Invalied CompType = " + _compType);

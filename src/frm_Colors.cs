@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Collections;
+using System.Globalization;
 using System.Windows.Forms;
 
 
@@ -32,6 +33,8 @@ namespace LANRENIX
 
         //Which Color type we are selecting
         private string ColorType;
+        // One font for all the colour and name boxes, so opening the dialog doesn't make one per box.
+        private static readonly Font ColorBoxFont = new Font("Arial", 8, FontStyle.Italic);
 
         protected override void Dispose( bool disposing )
         {
@@ -456,7 +459,7 @@ namespace LANRENIX
         private void CreateColorBox(TextBox _textBox, int _pX, int _pY, int _width, Color _color)
         {
             _textBox.Location = new Point(_pX, _pY);
-            _textBox.Font = new Font("Arial", 8, FontStyle.Italic);
+            _textBox.Font = ColorBoxFont;
             _textBox.Width = _width;
             _textBox.BackColor = _color;
             _textBox.ReadOnly = true;
@@ -470,7 +473,7 @@ namespace LANRENIX
         private void CreateColorNameBox(TextBox _textBox, int _pX, int _pY, int _width, Color _color)
         {
             _textBox.Location = new Point(_pX, _pY);
-            _textBox.Font = new Font("Arial", 8, FontStyle.Italic);
+            _textBox.Font = ColorBoxFont;
             // For Color.Green this shows "Green (0,128,0)".
             _textBox.Text  = _color.Name  + " (" + _color.R + "," + _color.G + "," + _color.B + ")";
             _textBox.Width = _width;
@@ -529,23 +532,24 @@ namespace LANRENIX
 
 
         /// <summary>
-        /// Setting Text here raises TextChanged again. The nested call ends because the box is then
-        /// non-empty and at most 255. Empty boxes become 000 and values over 255 are capped, so the
-        /// parse below yields 0 to 255.
+        /// Setting Text here raises TextChanged again. The nested call ends because the box then
+        /// holds digits only and at most 255. Boxes that are empty or hold anything but digits, as
+        /// pasted text can, become 000 and values over 255 are capped, so the parse below yields 0
+        /// to 255.
         /// </summary>
         private void tbox_EnterRGB_TextChanged(object sender, System.EventArgs e)
         {
-            if (tbox_EnterR.Text == "")
+            if (!int.TryParse(tbox_EnterR.Text, NumberStyles.None, null, out _))
             {
                 tbox_EnterR.Text = "000";
             }
 
-            if (tbox_EnterG.Text == "")
+            if (!int.TryParse(tbox_EnterG.Text, NumberStyles.None, null, out _))
             {
                 tbox_EnterG.Text = "000";
             }
 
-            if (tbox_EnterB.Text == "")
+            if (!int.TryParse(tbox_EnterB.Text, NumberStyles.None, null, out _))
             {
                 tbox_EnterB.Text = "000";
             }

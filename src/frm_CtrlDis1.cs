@@ -249,16 +249,16 @@ namespace LANRENIX
                 chbox_AutoStopDisplay.Checked = false;
                 nud_AutoStopDelay.Enabled = false;
             }
-            // This Value is assigned before the range below is applied, while the control still
-            // has the NumericUpDown default range of 0 to 100. The stored delay must lie in that
-            // range at this point.
+            // The Maximum is raised before Value, so a stored delay up to 120 fits; the Minimum
+            // comes after, so a stored 0 or 1 shows as 2.
+            nud_AutoStopDelay.Maximum = (decimal)120.00;
             nud_AutoStopDelay.Value = GVD1.AutoStopDelay;
 
             nud_AutoStopDelay.Increment = (decimal)2.00;
             nud_AutoStopDelay.Minimum = (decimal)2.00;
-            nud_AutoStopDelay.Maximum = (decimal)120.00;
 
-            // As with the delay, this is assigned while the default 0 to 100 range still applies.
+            // This is assigned while the default 0 to 100 range still applies; a stored pause is
+            // at most 60.
             nud_Pause.Value = GVD1.AutoPause;
             nud_Pause.Increment = (decimal)2.00;
             nud_Pause.Minimum = (decimal)2.00;
@@ -712,7 +712,7 @@ namespace LANRENIX
             if (chbox_AutoStopDisplay.Checked)
             {
                 nud_AutoStopDelay.Enabled = true;
-                nud_AutoStopDelay.Value = GVD1.AutoStopDelay;
+                nud_AutoStopDelay.Value = Math.Max(nud_AutoStopDelay.Minimum, GVD1.AutoStopDelay);
                 chbox_DisplayAllInSequence.Enabled = true;
                 chbox_DisplayAllInSequence.Checked = GVD1.RunAllInSequence;
                 if (chbox_DisplayAllInSequence.Checked)
@@ -835,7 +835,7 @@ namespace LANRENIX
             {
                 GVD1.RunAllInSequence = true;
                 nud_Pause.Enabled = true;
-                nud_Pause.Value = GVD1.AutoPause;
+                nud_Pause.Value = Math.Max(nud_Pause.Minimum, GVD1.AutoPause);
                 // Starting the timer makes the list follow the entry being shown.
                 tmr_UpdatePreview.Enabled = true;
 
@@ -899,14 +899,16 @@ namespace LANRENIX
 
 
         /// <summary>
-        /// This timer is created in code and not added to components, so Dispose below doesn't
-        /// release it. It is unhooked and disposed here instead.
+        /// These timers are created in code and not added to components, so Dispose below doesn't
+        /// release them. They are stopped and disposed here instead, however the form closes.
         /// </summary>
         private void frm_CtrlDis1_FormClosing(object sender, FormClosingEventArgs e)
         {
             this.tmr_ApplicationWindowState.Enabled = false;
             this.tmr_ApplicationWindowState.Tick -= new System.EventHandler(this.tmr_ApplicationWindowState_Tick);
             this.tmr_ApplicationWindowState.Dispose();
+            this.tmr_UpdatePreview.Enabled = false;
+            this.tmr_UpdatePreview.Dispose();
 
         }
 

@@ -682,8 +682,8 @@ namespace LANRENIX
             if (chbox_AutoStopDisplay.Checked)
             {
                 nud_AutoStopDelay.Enabled = true;
-                // Re-checking the box puts the stored delay back into the box.
-                nud_AutoStopDelay.Value = GVD2.AutoStopDelay;
+                // Re-checking the box puts the stored delay back into the box, at least its minimum.
+                nud_AutoStopDelay.Value = Math.Max(nud_AutoStopDelay.Minimum, GVD2.AutoStopDelay);
             }
             else
             {

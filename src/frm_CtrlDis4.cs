@@ -119,6 +119,7 @@ namespace LANRENIX
                 if (EmblemFileIsImage(tbox_PathFileName.Text))
                 {
                     // Image.FromFile keeps the file open and locked until the bitmap is disposed.
+                    if (GVD4.EmblemBitmap != null) { GVD4.EmblemBitmap.Dispose(); }
                     GVD4.EmblemBitmap = (Bitmap)Image.FromFile(tbox_PathFileName.Text);
                     GVD4.ImageIsValied = true;
                 }
@@ -296,16 +297,19 @@ namespace LANRENIX
             DialogResult result = ofd_FindEmblem.ShowDialog();
             if (result == DialogResult.OK)
             {
-                // stop the previous icon
+                // stop the previous icon; one that was displaying starts again below
+                bool wasDisplaying = GVD4.dActionCommand == "Displaying";
                 GVD4.dActionCommand = "Stop";
 
                 if (EmblemFileIsImage(ofd_FindEmblem.FileName))
                 {
+                    // The previous bitmap is released, and with it its file.
+                    if (GVD4.EmblemBitmap != null) { GVD4.EmblemBitmap.Dispose(); }
                     GVD4.EmblemBitmap = (Bitmap)Image.FromFile(ofd_FindEmblem.FileName);
                     GVD4.ImageIsValied = true;
                     tbox_PathFileName.Text = ofd_FindEmblem.FileName;
                     GVD4.FileLocation = tbox_PathFileName.Text;
-                    if (GVD4.dActionCommand == "Displaying")
+                    if (wasDisplaying)
                     {
                         GVD4.dActionCommand = "Start";
                     }
@@ -315,8 +319,9 @@ namespace LANRENIX
                     MessageBox.Show("This is not an Image!!");
                     tbox_PathFileName.Text = "";
                     GVD4.ImageIsValied = false;
+                    if (GVD4.EmblemBitmap != null) { GVD4.EmblemBitmap.Dispose(); }
                     GVD4.EmblemBitmap = null;
-                    if (GVD4.dActionCommand == "Displaying")
+                    if (wasDisplaying)
                     {
                         GVD4.dActionCommand = "Start";
                     }

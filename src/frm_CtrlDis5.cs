@@ -363,8 +363,8 @@ namespace LANRENIX
 				if (chbox_AutoStopDisplay.Checked)
 				{
 					nud_AutoStopDelay.Enabled = true;
-					// Re-enabling puts the stored delay back into the box.
-					nud_AutoStopDelay.Value = GVD5.AutoStopDelay;
+					// Re-enabling puts the stored delay back into the box, at least its minimum.
+					nud_AutoStopDelay.Value = Math.Max(nud_AutoStopDelay.Minimum, GVD5.AutoStopDelay);
 				}
 				else
 				{
@@ -423,7 +423,7 @@ namespace LANRENIX
 			{
 				new System.Drawing.Point(rightLeft_gap, Convert.ToInt32(btn.Height / 2)),
 				new System.Drawing.Point(btn.Width - rightLeft_gap, topBottom_gap),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, btn.Width - topBottom_gap)
+				new System.Drawing.Point(btn.Width - rightLeft_gap, btn.Height - topBottom_gap)
 			};
 			e.Graphics.FillPolygon(Brushes.Blue, points);
 		}

@@ -364,7 +364,7 @@ namespace LANRENIX
 			int BoxDepth     = button.Height * 20 / 100;
 			Point[] CornerPointsLeft = {new Point(PaintBorder, (int)(button.Height / 2)),
 				                        new Point(button.Width - PaintBorder, BoxDepth),
-				                        new Point(button.Width - PaintBorder, button.Width - BoxDepth)};
+				                        new Point(button.Width - PaintBorder, button.Height - BoxDepth)};
 			e.Graphics.ResetTransform();
 			e.Graphics.FillPolygon(Brushes.Blue, CornerPointsLeft);
 		}

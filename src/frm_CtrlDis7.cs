@@ -490,7 +490,7 @@ namespace LANRENIX {
           {
                     new Point(horzLower, Convert.ToInt32(button.Height/2)),
                     new Point(button.Width-horzLower, vertLower),
-                    new Point(button.Width-horzLower, button.Width-vertLower)
+                    new Point(button.Width-horzLower, button.Height-vertLower)
              };
 
       e.Graphics.FillPolygon(Brushes.Blue, curvePoints);

@@ -73,9 +73,11 @@ namespace LANRENIX
 
                 File.WriteAllText(tempFile, Properties.Resources.Documentation);
 
-                Process p = new Process();
-                p.StartInfo.FileName = tempFile;
-                p.Start();
+                using (Process p = new Process())
+                {
+                    p.StartInfo.FileName = tempFile;
+                    p.Start();
+                }
             }
             catch (Exception)
             {

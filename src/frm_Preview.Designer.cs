@@ -17,6 +17,11 @@ namespace LANRENIX
             {
                 components.Dispose();
             }
+            // The window-state timer is made in Load, outside components; it stops with the form.
+            if (disposing && (tmr_ApplicationWindowState != null))
+            {
+                tmr_ApplicationWindowState.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -77,7 +77,7 @@ namespace LANRENIX
                 this.Hide();
                 this.WindowState = FormWindowState.Minimized;
             }
-            else if (GVAPP.ApplicationWindowState == FormWindowState.Maximized)
+            else if (GVAPP.ApplicationWindowState == FormWindowState.Maximized || GVAPP.ApplicationWindowState == FormWindowState.Normal)
             {
                 this.WindowState = FormWindowState.Normal;
                 this.Show();

@@ -65,6 +65,54 @@ namespace LANRENIX.Tests
         }
 
         [Fact]
+        public void StoredAutoStopDelaysOutsideTheBoxesFirstRangeOpenAndSwitchOn()
+        {
+            var main = UI.Start(UI.AllOK());
+            GVD1.AutoStopDelay = 110;
+            GVD2.AutoStop = false; GVD2.AutoStopDelay = 1;
+            ((Button)main.Controls.Find("btn_Dis1", true)[0]).PerformClick();
+            ((Button)main.Controls.Find("btn_Dis2", true)[0]).PerformClick();
+            UI.Pump(300);
+            Form page1 = Application.OpenForms.Cast<Form>().Single(f => f is frm_CtrlDis1);
+            Assert.Equal(110, ((NumericUpDown)page1.Controls.Find("nud_AutoStopDelay", true)[0]).Value);
+            Form page2 = Application.OpenForms.Cast<Form>().Single(f => f is frm_CtrlDis2);
+            ((CheckBox)page2.Controls.Find("chbox_AutoStopDisplay", true)[0]).Checked = true;
+            Assert.Equal(2, ((NumericUpDown)page2.Controls.Find("nud_AutoStopDelay", true)[0]).Value);
+            GVD1.AutoStopDelay = 10; GVD2.AutoStop = false; GVD2.AutoStopDelay = 4;
+        }
+
+        [Fact]
+        public void ThePreviewHidesWithTheMinimizedMainWindowAndComesBackWhenItIsRestored()
+        {
+            var main = UI.Start(UI.AllOK());
+            Form preview = Application.OpenForms.Cast<Form>().Single(f => f is frm_Preview);
+            // With no window manager Mono doesn't minimize, so the state that the main window's
+            // Resize hands on is set here.
+            GVAPP.ApplicationWindowState = FormWindowState.Minimized;
+            UI.Pump(300);
+            Assert.False(preview.Visible);
+            GVAPP.ApplicationWindowState = FormWindowState.Normal;
+            UI.Pump(300);
+            Assert.True(preview.Visible);
+        }
+
+        [Fact]
+        public void TheEnteredColourShowsAndPastedTextThatIsNoNumberReadsAsZero()
+        {
+            using (var colours = new frm_Colors { Tag = "ForeColor" })
+            {
+                colours.Show();
+                UI.Pump(100);
+                colours.Controls.Find("tbox_EnterR", true)[0].Text = "1a";
+                colours.Controls.Find("tbox_EnterG", true)[0].Text = "200";
+                colours.Controls.Find("tbox_EnterB", true)[0].Text = "300";
+                Assert.Equal("000", colours.Controls.Find("tbox_EnterR", true)[0].Text);
+                // The entered colour's box is named after its colour.
+                Assert.Equal(Color.FromArgb(0, 200, 255).ToArgb(), colours.Controls.Find("0.200.255", true)[0].BackColor.ToArgb());
+            }
+        }
+
+        [Fact]
         public void TheLicenceAndDocumentationPagesShowTheirTexts()
         {
             foreach (Form page in new Form[] { new frm_Licence(), new frm_Help() })
