@@ -77,14 +77,13 @@ namespace LANRENIX
                 this.Hide();
                 this.WindowState = FormWindowState.Minimized;
             }
-            else if (GVAPP.ApplicationWindowState == FormWindowState.Maximized || GVAPP.ApplicationWindowState == FormWindowState.Normal)
+            else
             {
+                // Maximized or Normal: the preview shows again.
                 this.WindowState = FormWindowState.Normal;
                 this.Show();
                 this.TopMost = true;
             }
-            else
-            { }
             this.ApplicationWindowState = GVAPP.ApplicationWindowState;
             tmr_ApplicationWindowState.Enabled = true;
 
