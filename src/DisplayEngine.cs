@@ -645,14 +645,13 @@ namespace LANRENIX
 
         /// <summary>
         /// Draws a text in GVD0.ForeColor on a plate of GVD0.BackColor shaped by GVD0.Background,
-        /// its top-left corner at x, y; returns the plate's size.
+        /// its top-left corner at x, y.
         /// </summary>
-        public static SizeF DrawTextPlate(Graphics g, string text, float fontSize, float x, float y)
+        public static void DrawTextPlate(Graphics g, string text, float fontSize, float x, float y)
         {
             SizeF plate = MeasurePlate(g, text, fontSize);
             FillPlate(g, new RectangleF(x, y, plate.Width, plate.Height));
             DrawText(g, text, fontSize, x + fontSize / 4, y + fontSize / 4, 0);
-            return plate;
         }
 
         /// <summary>
