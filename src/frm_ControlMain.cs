@@ -62,11 +62,7 @@ namespace LANRENIX
 
             // The preview sets GVD0.PreviewWindowLocation and Size, which the pages read.
             preview = new frm_Preview();
-            // As for the pages (see OpenPage), the borderless look is set before the window exists.
-            preview.ControlBox = false;
-            preview.ShowInTaskbar = false;
-            preview.FormBorderStyle = FormBorderStyle.None;
-            preview.StartPosition = FormStartPosition.Manual;
+            MakeBorderless(preview);
             preview.Show();
 
             engine = new DisplayEngine(preview);
@@ -247,18 +243,26 @@ namespace LANRENIX
                 }
             }
             page.AccessibleName = Convert.ToString(GVD0.PrimaryMonitorHeaderHeight);
-            // The page makes itself borderless and maximized when it loads. Set before its window
-            // exists, Mono need not make that window again; the bounds hold where no window
+            // The page makes itself maximized when it loads; the bounds hold where no window
             // manager maximizes.
-            page.ControlBox = false;
-            page.ShowInTaskbar = false;
-            page.FormBorderStyle = FormBorderStyle.None;
-            page.StartPosition = FormStartPosition.Manual;
+            MakeBorderless(page);
             page.Bounds = Screen.PrimaryScreen.WorkingArea;
             page.Show();
             // The header and the preview stay in front of the page.
             preview.BringToFront();
             BringToFront();
+        }
+
+        /// <summary>
+        /// The borderless look that a page or the preview gives itself when it loads. Set before
+        /// its window exists, Mono need not make that window again.
+        /// </summary>
+        private static void MakeBorderless(Form form)
+        {
+            form.ControlBox = false;
+            form.ShowInTaskbar = false;
+            form.FormBorderStyle = FormBorderStyle.None;
+            form.StartPosition = FormStartPosition.Manual;
         }
 
         private void btn_Dis1_Click(object sender, EventArgs e) { OpenPage(new frm_CtrlDis1()); }
