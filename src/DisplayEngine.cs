@@ -300,7 +300,8 @@ namespace LANRENIX
         }
 
         /// <summary>
-        /// A text placed in a layout, at x, y from the layout's top-left corner.
+        /// A text placed in a layout, at x, y from the layout's top-left corner, turned by Angle
+        /// degrees about it.
         /// </summary>
         private struct Placed
         {
@@ -308,6 +309,7 @@ namespace LANRENIX
             public float Size;
             public float X;
             public float Y;
+            public float Angle;
         }
 
         /// <summary>
@@ -477,7 +479,7 @@ namespace LANRENIX
         /// Display 3's table at a base font size: the header row of closed races' names, turned
         /// by GVD3.Angle degrees, and PP, Total, CF and GT where ticked; a row a line.
         /// </summary>
-        private static List<Placed> ResultsLayout(Graphics g, float size, List<float> angles)
+        private static List<Placed> ResultsLayout(Graphics g, float size)
         {
             List<Placed> layout = new List<Placed>();
             if (LastHeat.NumLines == 0) { return layout; }
@@ -509,7 +511,6 @@ namespace LANRENIX
             {
                 string name = LastHeat.GetTpiName(l) ?? "";
                 layout.Add(new Placed { Text = name, Size = size, X = 0, Y = headHeight + (l - 1) * rowHeight });
-                angles.Add(0);
                 x = Math.Max(x, MeasurePlate(g, name, size).Width);
             }
             float narrowest = MeasurePlate(g, "000", size).Width;
@@ -520,12 +521,10 @@ namespace LANRENIX
                 {
                     string value = cells[c](l) ?? "";
                     layout.Add(new Placed { Text = value, Size = size, X = x, Y = headHeight + (l - 1) * rowHeight });
-                    angles.Add(0);
                     width = Math.Max(width, MeasurePlate(g, value, size).Width);
                 }
                 // The head stands at the foot of the header row, turned about its corner.
-                layout.Add(new Placed { Text = heads[c] ?? "", Size = size, X = x, Y = headHeight - (float)(size * Math.Abs(Math.Cos(angle))) - size / 2 });
-                angles.Add(GVD3.Angle);
+                layout.Add(new Placed { Text = heads[c] ?? "", Size = size, X = x, Y = headHeight - (float)(size * Math.Abs(Math.Cos(angle))) - size / 2, Angle = GVD3.Angle });
                 x += width * GVD3.SpaceBetweenColsFactor / 100f;
             }
             return layout;
@@ -534,9 +533,8 @@ namespace LANRENIX
         private static void DrawResults(Graphics g, Size screen)
         {
             RectangleF space = MarginBox(screen, GVD3.MarginLeft, GVD3.MarginRight, GVD3.MarginTop, GVD3.MarginBottom);
-            List<float> angles = new List<float>();
-            float size = BaseSize(g, f => ResultsLayout(g, f, new List<float>()), GVD3.AutoFormat, GVD3.FontFactorBase, space.Size, screen);
-            List<Placed> layout = ResultsLayout(g, size, angles);
+            float size = BaseSize(g, f => ResultsLayout(g, f), GVD3.AutoFormat, GVD3.FontFactorBase, space.Size, screen);
+            List<Placed> layout = ResultsLayout(g, size);
             if (layout.Count == 0) { return; }
             // A plate for the header row and one for each line's row, the width of the table.
             SizeF extent = Extent(g, layout);
@@ -549,9 +547,9 @@ namespace LANRENIX
                 header = false;
                 FillPlate(g, new RectangleF(space.X, space.Y + p.Y, extent.Width, MeasurePlate(g, p.Text, size).Height));
             }
-            for (int i = 0; i < layout.Count; i++)
+            foreach (Placed p in layout)
             {
-                DrawText(g, layout[i].Text, layout[i].Size, space.X + layout[i].X + size / 4, space.Y + layout[i].Y + size / 4, angles[i]);
+                DrawText(g, p.Text, p.Size, space.X + p.X + size / 4, space.Y + p.Y + size / 4, p.Angle);
             }
         }
 
