@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace LANRENIX
 {
-	public partial class frm_CtrlDis5 : System.Windows.Forms.Form
+	public partial class frm_CtrlDis5 : Form
 	{
 		private int windowHeaderHeight;
 
@@ -15,7 +15,7 @@ namespace LANRENIX
 			get
 			{
 				CreateParams cp = base.CreateParams;
-				cp.ExStyle |= 128;
+				cp.ExStyle |= 0x80;
 				return cp;
 			}
 		}
@@ -30,13 +30,13 @@ namespace LANRENIX
 			// AccessibleName must hold a whole number set by the caller before Load.
 			// Convert.ToInt32 turns a null string into 0 and throws FormatException on non-numeric
 			// text.
-			windowHeaderHeight = Convert.ToInt32(base.AccessibleName);
-			base.ControlBox = false;
-			base.ShowInTaskbar = false;
-			base.BackColor = Color.Beige;
-			base.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-			base.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
-			base.AutoScroll = true;
+			windowHeaderHeight = Convert.ToInt32(this.AccessibleName);
+			this.ControlBox = false;
+			this.ShowInTaskbar = false;
+			this.BackColor = Color.Beige;
+			this.WindowState = FormWindowState.Maximized;
+			this.FormBorderStyle = FormBorderStyle.None;
+			this.AutoScroll = true;
 		}
 
 		private void frm_CtrlDis5_Shown(object sender, EventArgs e)
@@ -52,32 +52,32 @@ namespace LANRENIX
 
 		private void ConfigureControls1()
 		{
-			System.Drawing.Font font = new System.Drawing.Font("Arial", 20f, System.Drawing.FontStyle.Bold | System.Drawing.FontStyle.Italic);
+			Font font = new Font("Arial", 20f, FontStyle.Bold | FontStyle.Italic);
 			btn_Start.Font = font;
 			btn_Stop.Font = font;
 			btn_Close.Font = font;
-			nud_FontFactor.Increment = new decimal(5);
+			nud_FontFactor.Increment = 5;
 			// Minimum and Maximum must be set before Value, because NumericUpDown throws
 			// ArgumentOutOfRangeException for a value outside its range. GVD5.FontFactor must lie
 			// within 10..100.
-			nud_FontFactor.Minimum = new decimal(10);
-			nud_FontFactor.Maximum = new decimal(100);
+			nud_FontFactor.Minimum = 10;
+			nud_FontFactor.Maximum = 100;
 			nud_FontFactor.Value = GVD5.FontFactor;
-			nud_MarginLeft.Increment = new decimal(1);
-			nud_MarginLeft.Minimum = new decimal(-50);
-			nud_MarginLeft.Maximum = new decimal(100);
+			nud_MarginLeft.Increment = 1;
+			nud_MarginLeft.Minimum = -50;
+			nud_MarginLeft.Maximum = 100;
 			nud_MarginLeft.Value = GVD5.MarginLeft;
-			nud_MarginRight.Increment = new decimal(1);
-			nud_MarginRight.Minimum = new decimal(-50);
-			nud_MarginRight.Maximum = new decimal(100);
+			nud_MarginRight.Increment = 1;
+			nud_MarginRight.Minimum = -50;
+			nud_MarginRight.Maximum = 100;
 			nud_MarginRight.Value = GVD5.MarginRight;
-			nud_MarginTop.Increment = new decimal(1);
-			nud_MarginTop.Minimum = new decimal(-50);
-			nud_MarginTop.Maximum = new decimal(100);
+			nud_MarginTop.Increment = 1;
+			nud_MarginTop.Minimum = -50;
+			nud_MarginTop.Maximum = 100;
 			nud_MarginTop.Value = GVD5.MarginTop;
-			nud_MarginBottom.Increment = new decimal(1);
-			nud_MarginBottom.Minimum = new decimal(-50);
-			nud_MarginBottom.Maximum = new decimal(100);
+			nud_MarginBottom.Increment = 1;
+			nud_MarginBottom.Minimum = -50;
+			nud_MarginBottom.Maximum = 100;
 			nud_MarginBottom.Value = GVD5.MarginBottom;
 			// Values outside 1..9 leave every position button unhighlighted.
 			if (GVD5.BaseLocationOnScreen > 0)
@@ -133,41 +133,41 @@ namespace LANRENIX
 			// At this point the range is still the designer's 0..100, so GVD5.AutoStopDelay must
 			// lie within it. Raising Minimum to 1 afterwards lifts a stored 0 to 1.
 			nud_AutoStopDelay.Value = GVD5.AutoStopDelay;
-			nud_AutoStopDelay.Increment = new decimal(1);
-			nud_AutoStopDelay.Minimum = new decimal(1);
-			nud_AutoStopDelay.Maximum = new decimal(60);
+			nud_AutoStopDelay.Increment = 1;
+			nud_AutoStopDelay.Minimum = 1;
+			nud_AutoStopDelay.Maximum = 60;
 			tbox_SyveVelInfoCenter.Text = GVD5.TextToDisplay;
 		}
 
 		private void ConfigureControls2()
 		{
 			int baseXY = 20;
-			pnl_Buttons.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			pnl_Buttons.Location = new System.Drawing.Point(baseXY, 100);
+			pnl_Buttons.BorderStyle = BorderStyle.FixedSingle;
+			pnl_Buttons.Location = new Point(baseXY, 100);
 			pnl_Buttons.Width = GVD0.PreviewWindowLocation.X - 2 * baseXY;
 			pnl_Buttons.Height = 100;
 			int buttonCount = 3;
 			// Example: Height 100 gives a gap of 5. A PreviewWindowLocation.X of 1000 gives a
 			// width of 960 and a button width of (960 - 20) / 3 = 313 with integer division.
 			// Buttons then sit at x = 5, 323 and 641, each 90 high.
-			int spaceBetweenButtons = Convert.ToInt32((double)pnl_Buttons.Height * 0.05);
-			int buttonWidth = Convert.ToInt32((pnl_Buttons.Width - spaceBetweenButtons * (buttonCount + 1)) / buttonCount);
+			int spaceBetweenButtons = Convert.ToInt32(pnl_Buttons.Height * 0.05);
+			int buttonWidth = (pnl_Buttons.Width - spaceBetweenButtons * (buttonCount + 1)) / buttonCount;
 			int buttonHeight = pnl_Buttons.Height - spaceBetweenButtons * 2;
 			int tempX = spaceBetweenButtons;
 			int tempY = spaceBetweenButtons;
-			btn_Start.Location = new System.Drawing.Point(tempX, tempY);
+			btn_Start.Location = new Point(tempX, tempY);
 			tempX = tempX + buttonWidth + spaceBetweenButtons;
-			btn_Stop.Location = new System.Drawing.Point(tempX, tempY);
+			btn_Stop.Location = new Point(tempX, tempY);
 			tempX = tempX + buttonWidth + spaceBetweenButtons;
-			btn_Close.Location = new System.Drawing.Point(tempX, tempY);
+			btn_Close.Location = new Point(tempX, tempY);
 			tempX = tempX + buttonWidth + spaceBetweenButtons;
-			btn_Start.Size = new System.Drawing.Size(buttonWidth, buttonHeight);
-			btn_Stop.Size = new System.Drawing.Size(buttonWidth, buttonHeight);
-			btn_Close.Size = new System.Drawing.Size(buttonWidth, buttonHeight);
-			pnl_VariousControls.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			pnl_VariousControls.Location = new System.Drawing.Point(baseXY, pnl_Buttons.Location.Y + pnl_Buttons.Height + baseXY);
-			pnl_DisplayedText.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-			pnl_DisplayedText.Location = new System.Drawing.Point(baseXY, pnl_VariousControls.Location.Y + pnl_VariousControls.Height + baseXY);
+			btn_Start.Size = new Size(buttonWidth, buttonHeight);
+			btn_Stop.Size = new Size(buttonWidth, buttonHeight);
+			btn_Close.Size = new Size(buttonWidth, buttonHeight);
+			pnl_VariousControls.BorderStyle = BorderStyle.FixedSingle;
+			pnl_VariousControls.Location = new Point(baseXY, pnl_Buttons.Location.Y + pnl_Buttons.Height + baseXY);
+			pnl_DisplayedText.BorderStyle = BorderStyle.FixedSingle;
+			pnl_DisplayedText.Location = new Point(baseXY, pnl_VariousControls.Location.Y + pnl_VariousControls.Height + baseXY);
 			pnl_DisplayedText.Width = GVD0.PrimaryMonitorSize.Width - 2 * baseXY;
 		}
 
@@ -205,7 +205,7 @@ namespace LANRENIX
 
 		private void btn_BasePosition_Click(object sender, EventArgs e)
 		{
-			System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
+			Button btn = (Button)sender;
 			ResetBaseButtonPosBackColor();
 			btn.BackColor = Color.Blue;
 			// During load only the highlight is applied. The stored position and fine offsets stay
@@ -216,42 +216,40 @@ namespace LANRENIX
 			}
 			// The mapping goes by control Name, so renaming a position button sends it to the
 			// error branch.
-			string _baseLocation = ((System.Windows.Forms.Button)sender).Name;
-			string name = _baseLocation;
-			string text = name;
-			if (text == "btn_UpperLeft")
+			string _baseLocation = btn.Name;
+			if (_baseLocation == "btn_UpperLeft")
 			{
 				GVD5.BaseLocationOnScreen = 1;
 			}
-			else if (text == "btn_UpperMiddle")
+			else if (_baseLocation == "btn_UpperMiddle")
 			{
 				GVD5.BaseLocationOnScreen = 2;
 			}
-			else if (text == "btn_UpperRight")
+			else if (_baseLocation == "btn_UpperRight")
 			{
 				GVD5.BaseLocationOnScreen = 3;
 			}
-			else if (text == "btn_MiddleLeft")
+			else if (_baseLocation == "btn_MiddleLeft")
 			{
 				GVD5.BaseLocationOnScreen = 4;
 			}
-			else if (text == "btn_MiddleCenter")
+			else if (_baseLocation == "btn_MiddleCenter")
 			{
 				GVD5.BaseLocationOnScreen = 5;
 			}
-			else if (text == "btn_MiddleRight")
+			else if (_baseLocation == "btn_MiddleRight")
 			{
 				GVD5.BaseLocationOnScreen = 6;
 			}
-			else if (text == "btn_LowerLeft")
+			else if (_baseLocation == "btn_LowerLeft")
 			{
 				GVD5.BaseLocationOnScreen = 7;
 			}
-			else if (text == "btn_LowerMiddle")
+			else if (_baseLocation == "btn_LowerMiddle")
 			{
 				GVD5.BaseLocationOnScreen = 8;
 			}
-			else if (text == "btn_LowerRight")
+			else if (_baseLocation == "btn_LowerRight")
 			{
 				GVD5.BaseLocationOnScreen = 9;
 			}
@@ -270,7 +268,7 @@ namespace LANRENIX
 
 		private void btn_AdjustDirection_Click(object sender, EventArgs e)
 		{
-			string _adjustDirection = ((System.Windows.Forms.Button)sender).Name;
+			string _adjustDirection = ((Button)sender).Name;
 			switch (_adjustDirection)
 			{
 			case "btn_AdjustLeft":
@@ -382,63 +380,63 @@ namespace LANRENIX
 
 		private void btn_AdjustUp_Paint(object sender, PaintEventArgs e)
 		{
-			System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
+			Button btn = (Button)sender;
 			// The arrow is inset 20% from each edge with integer math. For a 40x40 button the gap
 			// is 8, so the up triangle is (20,8), (32,32), (8,32).
 			int rightLeft_gap = btn.Width * 20 / 100;
 			int topBottom_gap = btn.Height * 20 / 100;
 			// This clears any transform so the points are in the button's own client pixels.
 			e.Graphics.ResetTransform();
-			System.Drawing.Point[] points = new System.Drawing.Point[3]
+			Point[] points = new Point[]
 			{
-				new System.Drawing.Point(Convert.ToInt32(btn.Width / 2), topBottom_gap),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, btn.Height - topBottom_gap),
-				new System.Drawing.Point(rightLeft_gap, btn.Height - topBottom_gap)
+				new Point(btn.Width / 2, topBottom_gap),
+				new Point(btn.Width - rightLeft_gap, btn.Height - topBottom_gap),
+				new Point(rightLeft_gap, btn.Height - topBottom_gap)
 			};
 			e.Graphics.FillPolygon(Brushes.Blue, points);
 		}
 
 		private void btn_AdjustDown_Paint(object sender, PaintEventArgs e)
 		{
-			System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
+			Button btn = (Button)sender;
 			int rightLeft_gap = btn.Width * 20 / 100;
 			int topBottom_gap = btn.Height * 20 / 100;
 			e.Graphics.ResetTransform();
-			System.Drawing.Point[] points = new System.Drawing.Point[3]
+			Point[] points = new Point[]
 			{
-				new System.Drawing.Point(rightLeft_gap, topBottom_gap),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, topBottom_gap),
-				new System.Drawing.Point(Convert.ToInt32(btn.Width / 2), btn.Height - topBottom_gap)
+				new Point(rightLeft_gap, topBottom_gap),
+				new Point(btn.Width - rightLeft_gap, topBottom_gap),
+				new Point(btn.Width / 2, btn.Height - topBottom_gap)
 			};
 			e.Graphics.FillPolygon(Brushes.Blue, points);
 		}
 
 		private void btn_AdjustLeft_Paint(object sender, PaintEventArgs e)
 		{
-			System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
+			Button btn = (Button)sender;
 			int rightLeft_gap = btn.Width * 20 / 100;
 			int topBottom_gap = btn.Height * 20 / 100;
 			e.Graphics.ResetTransform();
-			System.Drawing.Point[] points = new System.Drawing.Point[3]
+			Point[] points = new Point[]
 			{
-				new System.Drawing.Point(rightLeft_gap, Convert.ToInt32(btn.Height / 2)),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, topBottom_gap),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, btn.Height - topBottom_gap)
+				new Point(rightLeft_gap, btn.Height / 2),
+				new Point(btn.Width - rightLeft_gap, topBottom_gap),
+				new Point(btn.Width - rightLeft_gap, btn.Height - topBottom_gap)
 			};
 			e.Graphics.FillPolygon(Brushes.Blue, points);
 		}
 
 		private void btn_AdjustRight_Paint(object sender, PaintEventArgs e)
 		{
-			System.Windows.Forms.Button btn = (System.Windows.Forms.Button)sender;
+			Button btn = (Button)sender;
 			int rightLeft_gap = btn.Width * 20 / 100;
 			int topBottom_gap = btn.Height * 20 / 100;
 			e.Graphics.ResetTransform();
-			System.Drawing.Point[] points = new System.Drawing.Point[3]
+			Point[] points = new Point[]
 			{
-				new System.Drawing.Point(rightLeft_gap, topBottom_gap),
-				new System.Drawing.Point(btn.Width - rightLeft_gap, Convert.ToInt32(btn.Height / 2)),
-				new System.Drawing.Point(rightLeft_gap, btn.Height - topBottom_gap)
+				new Point(rightLeft_gap, topBottom_gap),
+				new Point(btn.Width - rightLeft_gap, btn.Height / 2),
+				new Point(rightLeft_gap, btn.Height - topBottom_gap)
 			};
 			e.Graphics.FillPolygon(Brushes.Blue, points);
 		}
