@@ -46,7 +46,7 @@ namespace LANRENIX{
         {
             
             // Set the window to auto sized up to the edges of the display device (without any borders)
-            this.Location = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds.Location;
+            this.Location = Screen.AllScreens[GVD0.DisplayMonitor].Bounds.Location;
             // Location is set before maximizing so that the window maximizes on the monitor it
             // points into. DisplayMonitor must be a valid index into Screen.AllScreens.
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;

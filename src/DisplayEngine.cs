@@ -260,7 +260,7 @@ namespace LANRENIX
         public void Render()
         {
             lastLook = Look();
-            Size size = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds.Size;
+            Size size = Screen.AllScreens[GVD0.DisplayMonitor].Bounds.Size;
             Bitmap newFrame = new Bitmap(size.Width, size.Height);
             using (Graphics g = Graphics.FromImage(newFrame))
             {

@@ -74,7 +74,7 @@ namespace LANRENIX
                 frm_DisplayHide displayWindow = new frm_DisplayHide();
                 displayWindow.ControlBox = false;
                 displayWindow.StartPosition = FormStartPosition.Manual;
-                displayWindow.Bounds = Screen.AllScreens[(int)GVD0.DisplayMonitor].Bounds;
+                displayWindow.Bounds = Screen.AllScreens[GVD0.DisplayMonitor].Bounds;
                 displayWindow.Show();
                 engine.DisplayWindow = displayWindow;
             }

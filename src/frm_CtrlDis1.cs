@@ -177,65 +177,65 @@ namespace LANRENIX
             // Minimum and Maximum are set before Value because a Value outside the current range
             // throws ArgumentOutOfRangeException. Stored settings must fall inside the ranges set
             // here.
-            nud_FontFactorBase.Increment = (decimal)5.00;
-            nud_FontFactorBase.Minimum = (decimal)10.00;
-            nud_FontFactorBase.Maximum = (decimal)100.00;
+            nud_FontFactorBase.Increment = 5;
+            nud_FontFactorBase.Minimum = 10;
+            nud_FontFactorBase.Maximum = 100;
             nud_FontFactorBase.Value = GVD1.FontFactorBase;
 
-            nud_FontFactor1.Increment = (decimal)5.00;
-            nud_FontFactor1.Minimum = (decimal)10.00;
-            nud_FontFactor1.Maximum = (decimal)100.00;
+            nud_FontFactor1.Increment = 5;
+            nud_FontFactor1.Minimum = 10;
+            nud_FontFactor1.Maximum = 100;
             nud_FontFactor1.Value = GVD1.FontFactor1;
 
-            nud_FontFactor2.Increment = (decimal)5.00;
-            nud_FontFactor2.Minimum = (decimal)10.00;
-            nud_FontFactor2.Maximum = (decimal)100.00;
+            nud_FontFactor2.Increment = 5;
+            nud_FontFactor2.Minimum = 10;
+            nud_FontFactor2.Maximum = 100;
             nud_FontFactor2.Value = GVD1.FontFactor2;
 
-            nud_FontFactor3.Increment = (decimal)5.00;
-            nud_FontFactor3.Minimum = (decimal)10.00;
-            nud_FontFactor3.Maximum = (decimal)100.00;
+            nud_FontFactor3.Increment = 5;
+            nud_FontFactor3.Minimum = 10;
+            nud_FontFactor3.Maximum = 100;
             nud_FontFactor3.Value = GVD1.FontFactor3;
 
-            nud_SpaceBetween1.Increment = (decimal)10;
-            nud_SpaceBetween1.Minimum = (decimal)0;
-            nud_SpaceBetween1.Maximum = (decimal)300;
+            nud_SpaceBetween1.Increment = 10;
+            nud_SpaceBetween1.Minimum = 0;
+            nud_SpaceBetween1.Maximum = 300;
             nud_SpaceBetween1.Value = GVD1.SpaceBetweenLinesFactor1;
 
-            nud_SpaceBetween2.Increment = (decimal)10;
-            nud_SpaceBetween2.Minimum = (decimal)0;
-            nud_SpaceBetween2.Maximum = (decimal)300;
+            nud_SpaceBetween2.Increment = 10;
+            nud_SpaceBetween2.Minimum = 0;
+            nud_SpaceBetween2.Maximum = 300;
             nud_SpaceBetween2.Value = GVD1.SpaceBetweenLinesFactor2;
 
-            nud_SpaceBetweenTpiColor.Increment = (decimal)50;
-            nud_SpaceBetweenTpiColor.Minimum = (decimal)0;
-            nud_SpaceBetweenTpiColor.Maximum = (decimal)500;
+            nud_SpaceBetweenTpiColor.Increment = 50;
+            nud_SpaceBetweenTpiColor.Minimum = 0;
+            nud_SpaceBetweenTpiColor.Maximum = 500;
             nud_SpaceBetweenTpiColor.Value = GVD1.SpaceBetweenTextFactor1;
 
-            nud_SpaceBetweenRiderPony.Increment = (decimal)50;
-            nud_SpaceBetweenRiderPony.Minimum = (decimal)0;
-            nud_SpaceBetweenRiderPony.Maximum = (decimal)500;
+            nud_SpaceBetweenRiderPony.Increment = 50;
+            nud_SpaceBetweenRiderPony.Minimum = 0;
+            nud_SpaceBetweenRiderPony.Maximum = 500;
             nud_SpaceBetweenRiderPony.Value = GVD1.SpaceBetweenTextFactor2;
 
 
-            nud_MarginLeft.Increment = (decimal)1.00;
-            nud_MarginLeft.Minimum = (decimal)-50.00;
-            nud_MarginLeft.Maximum = (decimal)100.00;
+            nud_MarginLeft.Increment = 1;
+            nud_MarginLeft.Minimum = -50;
+            nud_MarginLeft.Maximum = 100;
             nud_MarginLeft.Value = GVD1.MarginLeft;
 
-            nud_MarginRight.Increment = (decimal)1.00;
-            nud_MarginRight.Minimum = (decimal)-50.00;
-            nud_MarginRight.Maximum = (decimal)100.00;
+            nud_MarginRight.Increment = 1;
+            nud_MarginRight.Minimum = -50;
+            nud_MarginRight.Maximum = 100;
             nud_MarginRight.Value = GVD1.MarginRight;
 
-            nud_MarginTop.Increment = (decimal)1.00;
-            nud_MarginTop.Minimum = (decimal)-50.00;
-            nud_MarginTop.Maximum = (decimal)100.00;
+            nud_MarginTop.Increment = 1;
+            nud_MarginTop.Minimum = -50;
+            nud_MarginTop.Maximum = 100;
             nud_MarginTop.Value = GVD1.MarginTop;
 
-            nud_MarginBottom.Increment = (decimal)1.00;
-            nud_MarginBottom.Minimum = (decimal)-50.00;
-            nud_MarginBottom.Maximum = (decimal)100.00;
+            nud_MarginBottom.Increment = 1;
+            nud_MarginBottom.Minimum = -50;
+            nud_MarginBottom.Maximum = 100;
             nud_MarginBottom.Value = GVD1.MarginBottom;
 
             // The delay box is only editable while auto stop is on.
@@ -251,18 +251,18 @@ namespace LANRENIX
             }
             // The Maximum is raised before Value, so a stored delay up to 120 fits; the Minimum
             // comes after, so a stored 0 or 1 shows as 2.
-            nud_AutoStopDelay.Maximum = (decimal)120.00;
+            nud_AutoStopDelay.Maximum = 120;
             nud_AutoStopDelay.Value = GVD1.AutoStopDelay;
 
-            nud_AutoStopDelay.Increment = (decimal)2.00;
-            nud_AutoStopDelay.Minimum = (decimal)2.00;
+            nud_AutoStopDelay.Increment = 2;
+            nud_AutoStopDelay.Minimum = 2;
 
             // This is assigned while the default 0 to 100 range still applies; a stored pause is
             // at most 60.
             nud_Pause.Value = GVD1.AutoPause;
-            nud_Pause.Increment = (decimal)2.00;
-            nud_Pause.Minimum = (decimal)2.00;
-            nud_Pause.Maximum = (decimal)60.00;
+            nud_Pause.Increment = 2;
+            nud_Pause.Minimum = 2;
+            nud_Pause.Maximum = 60;
 
             if (GVD1.RunAllInSequence)
             {
@@ -345,7 +345,7 @@ namespace LANRENIX
 
 
             float font_Added;
-            font_Added =(float)10.00;
+            font_Added = 10f;
 
             // Fonts section headers
 
@@ -449,7 +449,7 @@ namespace LANRENIX
             // PreviewWindowLocation.X at 700 the panel is 660 wide and Delta is 5. Each button is
             // then (660 - 20) / 3 = 213 by 90, placed at x = 5, 223 and 441.
             int Delta = Convert.ToInt32(pnl_Buttons.Height * .05);
-            int ButtonWidth = Convert.ToInt32((pnl_Buttons.Width - (Delta * (numButtons + 1))) / numButtons);
+            int ButtonWidth = (pnl_Buttons.Width - (Delta * (numButtons + 1))) / numButtons;
             int ButtonHeight = pnl_Buttons.Height - (Delta * 2);
             int tmpX = Delta;
             int tmpY = Delta;

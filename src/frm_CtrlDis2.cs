@@ -316,7 +316,7 @@ namespace LANRENIX
             // For example, with PreviewWindowLocation.X = 1000 the panel is 960 px wide and each
             // button is (960 - 20) / 3 = 313 px. The buttons sit at x = 5, 323 and 641, and each
             // is 90 px high.
-            int widthOfControl = Convert.ToInt32((pnl_Buttons.Width - (leftMargin * (totalControls + 1))) / totalControls);
+            int widthOfControl = (pnl_Buttons.Width - (leftMargin * (totalControls + 1))) / totalControls;
             int heightOfControl = (pnl_Buttons.Height - (leftMargin * 2));
             int top = leftMargin;
             int left = leftMargin;
@@ -667,7 +667,7 @@ namespace LANRENIX
             Point[] p = {
                     new Point(xMargin, yMargin),
                     new Point(btn_ShiftDown.Width - xMargin, yMargin),
-                    new Point(Convert.ToInt32(btn_ShiftDown.Width / 2), btn_ShiftDown.Height - yMargin)
+                    new Point(btn_ShiftDown.Width / 2, btn_ShiftDown.Height - yMargin)
                     };
             e.Graphics.FillPolygon(Brushes.Blue, p);
         }

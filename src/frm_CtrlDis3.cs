@@ -196,7 +196,7 @@ namespace LANRENIX
             // panel is 660 wide, and ButtonWidth = (660 - 20) / 3 = 213 after integer division;
             // the one spare pixel is left at the right edge.
             int Gap = Convert.ToInt32(pnl_Buttons.Height * 0.05);
-            int ButtonWidth = Convert.ToInt32((pnl_Buttons.Width - (Gap * (numButtons + 1))) / numButtons);
+            int ButtonWidth = (pnl_Buttons.Width - (Gap * (numButtons + 1))) / numButtons;
             int ButtonHeight = pnl_Buttons.Height - (Gap * 2);
 
             int XPos, YPos;

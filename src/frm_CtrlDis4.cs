@@ -146,7 +146,7 @@ namespace LANRENIX
             // 4*5) / 3 = 184 wide, using integer division. The buttons are 90 high and sit at x =
             // 5, 194 and 383.
             int btnPanelDesignedMarginSize = Convert.ToInt32(pnl_Buttons.Height * 0.05);
-            int btnPanelDesignedBtnWidth = Convert.ToInt32((pnl_Buttons.Width - (btnPanelDesignedMarginSize * (btnPanelPlannedControlCount + 1))) / btnPanelPlannedControlCount);
+            int btnPanelDesignedBtnWidth = (pnl_Buttons.Width - (btnPanelDesignedMarginSize * (btnPanelPlannedControlCount + 1))) / btnPanelPlannedControlCount;
             int btnPanelDesignedBtnHeight = pnl_Buttons.Height - (2 * btnPanelDesignedMarginSize);
             int btnLeft = btnPanelDesignedMarginSize;
             int btnTop  = btnPanelDesignedMarginSize;

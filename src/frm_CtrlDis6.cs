@@ -145,7 +145,7 @@ namespace LANRENIX
 			// 5, 256 and 507. Integer division drops the remainder, so up to 2 px can be left at
 			// the right.
 			int pnlPaddings  = Convert.ToInt32(pnl_Buttons.Height * .05);
-			int buttonWidth  = Convert.ToInt32((pnl_Buttons.Width - (pnlPaddings * (buttonCnt + 1))) / buttonCnt);
+			int buttonWidth  = (pnl_Buttons.Width - (pnlPaddings * (buttonCnt + 1))) / buttonCnt;
 			int buttonHeight = (pnl_Buttons.Height - (pnlPaddings * 2));
 			
 			int locX = pnlPaddings;
@@ -261,7 +261,7 @@ namespace LANRENIX
 			
 			if (ThisFormIsLoading) { return; }
 
-			string _baseLocation = ((Button)sender).Name;
+			string _baseLocation = HitButton.Name;
 
 			switch (_baseLocation)
 			{
@@ -338,7 +338,7 @@ namespace LANRENIX
 			// up arrow's corners are (20,8), (32,32) and (8,32).
 			int PaintBorder  = button.Width * 20 / 100;
 			int BoxDepth     = button.Height * 20 / 100;
-			Point[] CornerPointsUp = {new Point((int)(button.Width / 2), BoxDepth),
+			Point[] CornerPointsUp = {new Point(button.Width / 2, BoxDepth),
 				                      new Point(button.Width - PaintBorder, button.Height - BoxDepth),
 				                      new Point(PaintBorder, button.Height - BoxDepth)};
 			e.Graphics.ResetTransform();
@@ -352,7 +352,7 @@ namespace LANRENIX
 			int BoxDepth     = button.Height * 20 / 100;
 			Point[] CornerPointsDown = {new Point(PaintBorder, BoxDepth),
 				                        new Point(button.Width - PaintBorder, BoxDepth),
-				                        new Point((int)(button.Width / 2), button.Height - BoxDepth)};
+				                        new Point(button.Width / 2, button.Height - BoxDepth)};
 			e.Graphics.ResetTransform();
 			e.Graphics.FillPolygon(Brushes.Blue, CornerPointsDown);
 		}
@@ -362,7 +362,7 @@ namespace LANRENIX
 			Button button = (Button)sender;
 			int PaintBorder  = button.Width * 20 / 100;
 			int BoxDepth     = button.Height * 20 / 100;
-			Point[] CornerPointsLeft = {new Point(PaintBorder, (int)(button.Height / 2)),
+			Point[] CornerPointsLeft = {new Point(PaintBorder, button.Height / 2),
 				                        new Point(button.Width - PaintBorder, BoxDepth),
 				                        new Point(button.Width - PaintBorder, button.Height - BoxDepth)};
 			e.Graphics.ResetTransform();
@@ -375,7 +375,7 @@ namespace LANRENIX
 			int PaintBorder  = button.Width * 20 / 100;
 			int BoxDepth     = button.Height * 20 / 100;
 			Point[] CornerPointsRight = {new Point(PaintBorder, BoxDepth),
-				                         new Point(button.Width - PaintBorder, (int)(button.Height / 2)),
+				                         new Point(button.Width - PaintBorder, button.Height / 2),
 				                         new Point(PaintBorder, button.Height - BoxDepth)};
 			e.Graphics.ResetTransform();
 			e.Graphics.FillPolygon(Brushes.Blue, CornerPointsRight);

@@ -190,8 +190,8 @@ namespace LANRENIX {
       // Worked example: a height of 100 gives a gap of 5; a width of 760 gives (760 - 20) / 3 =
       // 246 per button and a height of 90.
       int intGap1 = Convert.ToInt32(pnl_Buttons.Height * (.05));
-      // Integer division happens before Convert, so leftover pixels end up at the right edge.
-      int intEntWidth = Convert.ToInt32((pnl_Buttons.Width - intGap1 * (intEntCount + 1)) / intEntCount);
+      // Integer division leaves the leftover pixels at the right edge.
+      int intEntWidth = (pnl_Buttons.Width - intGap1 * (intEntCount + 1)) / intEntCount;
       int intEntHeight = pnl_Buttons.Height - intGap1 * 2;
 
       int intLeftMost = intGap1;
@@ -269,7 +269,7 @@ namespace LANRENIX {
       b.BackColor = Color.Blue;
 
       if (ThisFormIsLoading) { return; }
-      String _baseLocation = ((Button)sender).Name;
+      String _baseLocation = b.Name;
 
 
       // Matching is by control Name. Renaming a designer button sends it to the default branch.
@@ -472,7 +472,7 @@ namespace LANRENIX {
           {
                     new Point(horzLower, vertLower),
                     new Point(button.Width-horzLower, vertLower),
-                    new Point(Convert.ToInt32(button.Width / 2), button.Height-vertLower)
+                    new Point(button.Width / 2, button.Height-vertLower)
              };
 
       e.Graphics.FillPolygon(Brushes.Blue, curvePoints);
