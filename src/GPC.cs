@@ -18,14 +18,14 @@ namespace LANRENIX {
         /// separator reads as 0.
         /// </summary>
         public static float StringToSingle(string TextString) {
-            TextString = StringToSingle2(TextString);
+            TextString = NormalizeDecimalSeparator(TextString);
             if (TextString == "") return 0.0f;
             if (TextString == ".") return 0.0f;
             if (TextString == ",") return 0.0f;
             return System.Convert.ToSingle(TextString);
         }
 
-        public static string StringToSingle2(string inText) {
+        public static string NormalizeDecimalSeparator(string inText) {
             string s = CultureInfo.CurrentCulture.NumberFormat.NumberDecimalSeparator;
 
             // First I replace all the "dots" with "comma" if the decimal separator is comma

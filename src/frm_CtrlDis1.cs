@@ -85,7 +85,7 @@ namespace LANRENIX
         /// </summary>
         RadioButton[] rbtn_TPI = new RadioButton[20];
         private FormWindowState ApplicationWindowState;
-        System.Windows.Forms.Timer tmr_meTimer = new System.Windows.Forms.Timer();
+        System.Windows.Forms.Timer tmr_Focus = new System.Windows.Forms.Timer();
 
         private int windowHeaderHeight=0;
 
@@ -131,8 +131,8 @@ namespace LANRENIX
 
         private void frm_CtrlDis1_Shown(System.Object sender, System.EventArgs e)
         {
-            ConfigureControls1();
-            ConfigureControls2();
+            ConfigureControls();
+            ArrangeControls();
 
             // ThisFormIsLoading is cleared only after both configure passes, so handlers that test
             // it don't write the initial values back into GVD1 or restart the display. The margin,
@@ -142,7 +142,7 @@ namespace LANRENIX
         }
         #endregion
         #region Configure Controls
-        private void ConfigureControls1()
+        private void ConfigureControls()
         {
             string main_FontName;
             float main_FontSize;
@@ -433,7 +433,7 @@ namespace LANRENIX
         }
 
 
-        private void ConfigureControls2()
+        private void ArrangeControls()
         {
 
             int Margin = 20;
@@ -483,7 +483,7 @@ namespace LANRENIX
         #region Timer Event Handlers
         private void tmr_meTimer_Tick(System.Object sender, System.EventArgs e)
         {
-            tmr_meTimer.Enabled = false;
+            tmr_Focus.Enabled = false;
             Focus();
         }
         private void tmr_UpdatePreview_Tick(object sender, EventArgs e)
@@ -577,7 +577,7 @@ namespace LANRENIX
             // Timers are stopped before Close so no tick runs against controls that are being
             // disposed.
             tmr_UpdatePreview.Enabled = false;
-            tmr_meTimer.Enabled = false;
+            tmr_Focus.Enabled = false;
             tmr_ApplicationWindowState.Enabled = false;
             Close();
 
@@ -601,7 +601,7 @@ namespace LANRENIX
 
         private void nud_FontSize1_ValueChanged(object sender, EventArgs e)
         {
-            // The guard keeps the load-time Value assignments in ConfigureControls1 from being
+            // The guard keeps the load-time Value assignments in ConfigureControls from being
             // written back.
             if (ThisFormIsLoading) { return; }
             GVD1.FontFactor1 = Convert.ToInt32(nud_FontFactor1.Value);
@@ -792,7 +792,7 @@ namespace LANRENIX
         /// <summary>
         /// A preset value hands over to the matching radio button, whose handler stores it. Any
         /// other value, e.g. 55, clears all three buttons, sets AutoFormatSize to 0 and stores 55.
-        /// There is no loading guard, so the assignment in ConfigureControls1 runs this too.
+        /// There is no loading guard, so the assignment in ConfigureControls runs this too.
         /// </summary>
         private void nud_FontFactorBase_ValueChanged(object sender, EventArgs e)
         {

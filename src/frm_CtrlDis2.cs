@@ -57,19 +57,19 @@ namespace LANRENIX
         private void frm_CtrlDis2_Shown(object sender, System.EventArgs e)
         {
             // Configure the controls - STEP #1
-            ConfigureControls1();
+            ConfigureControls();
 
             // Configure the controls - STEP #2
-            ConfigureControls2();
+            ArrangeControls();
 
             // Once this is set, later openings of the panel skip the first-use reset in
-            // ConfigureControls1. The current race and the rotated names then carry over.
+            // ConfigureControls. The current race and the rotated names then carry over.
             GVD2.ControlPanelVerified = true;
             // Cleared only after both configure steps, so every guarded handler from here on
             // reacts to the operator alone.
             ThisFormIsLoading = false;
         }
-        private void ConfigureControls1()
+        private void ConfigureControls()
         {
             Font lFontButtons = new Font("Arial", 20, FontStyle.Bold | FontStyle.Italic);
             Font lFontLabels = new Font("Arial", 12, FontStyle.Bold | FontStyle.Italic);
@@ -295,7 +295,7 @@ namespace LANRENIX
                 }
             }
         }
-        private void ConfigureControls2()
+        private void ArrangeControls()
         {
             // Arrange the controls
 

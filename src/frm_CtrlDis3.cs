@@ -49,8 +49,8 @@ namespace LANRENIX
             // Setting control values raises their change handlers, so setup writes the same values
             // back into GVD3. A value that differs from the designer default can restart a running
             // display.
-            ConfigureControls1();
-            ConfigureControls2();
+            ConfigureControls();
+            ArrangeControls();
 
             GVD3.ControlPanelVerified = true;
             // Cleared only after both configure steps, so the auto-stop handlers ignore the values
@@ -58,7 +58,7 @@ namespace LANRENIX
             ThisFormIsLoading = false;
         }
 
-        private void ConfigureControls1()
+        private void ConfigureControls()
         {
             Font x_Font_ActionButtons = new Font("Arial", 20, FontStyle.Bold | FontStyle.Italic);
             Font x_Font_ControlButtons = new Font("Arial", 16, FontStyle.Bold);
@@ -180,7 +180,7 @@ namespace LANRENIX
             gbox_Columns.Text = "Columns:";
         }
 
-        private void ConfigureControls2()
+        private void ArrangeControls()
         {
             int BorderSpace = 20;
 

@@ -11,7 +11,7 @@ namespace LANRENIX
     {
         /// <summary>
         /// Guards the ValueChanged and CheckedChanged handlers. Setting control values in
-        /// ConfigureControls1 raises those events, and without this flag they would write the same
+        /// ConfigureControls raises those events, and without this flag they would write the same
         /// values back into GVD4 and could restart a running overlay.
         /// </summary>
         private bool ThisFormIsLoading = true;
@@ -51,14 +51,14 @@ namespace LANRENIX
 
         private void frm_CtrlDis4_Shown(object sender, EventArgs e)
         {
-            ConfigureControls1();
-            ConfigureControls2();
+            ConfigureControls();
+            ArrangeControls();
             // This must come after both configure calls. Clearing it earlier lets the initial
             // Value and Checked assignments act as user edits.
             ThisFormIsLoading = false;
         }
 
-        private void ConfigureControls1()
+        private void ConfigureControls()
         {
             Font BigBoldItalicFont = new Font("Arial", 20f, FontStyle.Bold | FontStyle.Italic);
             Font BigBoldFont = new Font("Arial", 16f, FontStyle.Bold);
@@ -133,7 +133,7 @@ namespace LANRENIX
             }
         }
 
-        private void ConfigureControls2()
+        private void ArrangeControls()
         {
             int inset = 20;
             pnl_Buttons.BorderStyle = BorderStyle.FixedSingle;

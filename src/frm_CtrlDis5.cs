@@ -45,12 +45,12 @@ namespace LANRENIX
 			// highlight a button and CheckedChanged does nothing. Clearing the flag earlier would
 			// reset the fine adjustment to zero on every open. The NumericUpDown handlers are not
 			// guarded and write the loaded values straight back into GVD5.
-			ConfigureControls1();
-			ConfigureControls2();
+			ConfigureControls();
+			ArrangeControls();
 			ThisFormIsLoading = false;
 		}
 
-		private void ConfigureControls1()
+		private void ConfigureControls()
 		{
 			Font font = new Font("Arial", 20f, FontStyle.Bold | FontStyle.Italic);
 			btn_Start.Font = font;
@@ -139,7 +139,7 @@ namespace LANRENIX
 			tbox_SyveVelInfoCenter.Text = GVD5.TextToDisplay;
 		}
 
-		private void ConfigureControls2()
+		private void ArrangeControls()
 		{
 			int baseXY = 20;
 			pnl_Buttons.BorderStyle = BorderStyle.FixedSingle;

@@ -41,20 +41,20 @@ namespace LANRENIX
 			this.BackColor = Color.Beige;
 			this.WindowState = FormWindowState.Maximized;
 			this.FormBorderStyle = FormBorderStyle.None;
-			// AutoScroll adds scrollbars when the panels stacked in ConfigureControls2 run past
+			// AutoScroll adds scrollbars when the panels stacked in ArrangeControls run past
 			// the maximized client area.
 			this.AutoScroll = true;
 		}
 
 		void Frm_CtrlDis6Shown(object sender, EventArgs e)
 		{
-			ConfigureControls1();
-			ConfigureControls2();
+			ConfigureControls();
+			ArrangeControls();
 			
 			ThisFormIsLoading = false;
 		}
 		
-		void ConfigureControls1()
+		void ConfigureControls()
 		{
 			Font buttonFont = new Font("Arial", 20, FontStyle.Italic | FontStyle.Bold);
 			Font numberFont = new Font("Arial", 16, FontStyle.Bold);
@@ -127,7 +127,7 @@ namespace LANRENIX
 		
 		// ***************************************************
 		
-		void ConfigureControls2()
+		void ArrangeControls()
 		{
 			int pnlMargins = 20;
 

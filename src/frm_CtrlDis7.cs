@@ -7,7 +7,7 @@ namespace LANRENIX {
     private int windowHeaderHeight;
     /// <summary>
     /// Stays true until the end of Shown, so handlers that check it do not write values back to
-    /// GVD7 while ConfigureControls1 fills the controls from GVD7.
+    /// GVD7 while ConfigureControls fills the controls from GVD7.
     /// </summary>
     private bool ThisFormIsLoading = true;
 
@@ -44,8 +44,8 @@ namespace LANRENIX {
     }
 
     private void frm_CtrlDis7_Shown(object sender, EventArgs e) {
-      ConfigureControls1();
-      ConfigureControls2();
+      ConfigureControls();
+      ArrangeControls();
 
       // Checked after both layout passes, so it tests final positions against a 720-pixel-high
       // screen.
@@ -57,7 +57,7 @@ namespace LANRENIX {
       ThisFormIsLoading = false;
     }
 
-    private void ConfigureControls1() {
+    private void ConfigureControls() {
       Font frmFont;
       Font frmFont2;
 
@@ -176,7 +176,7 @@ namespace LANRENIX {
       tbox_TextToDisplay.Font = new Font("Arial", 12, FontStyle.Bold);
     }
 
-    private void ConfigureControls2() {
+    private void ArrangeControls() {
       int intGap = 20;
 
       pnl_Buttons.BorderStyle = BorderStyle.FixedSingle;
@@ -231,7 +231,7 @@ namespace LANRENIX {
     private void tmr_ReConfigControls_Tick(object sender, EventArgs e) {
       tmr_ReConfigControls.Stop();
 
-      ConfigureControls2();
+      ArrangeControls();
 
       tmr_ReConfigControls.Start();
     }
@@ -374,7 +374,7 @@ namespace LANRENIX {
     }
 
     private void tbox_FreeText_TextChanged(object sender, EventArgs e) {
-      // Skips the write-back caused by ConfigureControls1 loading GVD7.FreeText into the box.
+      // Skips the write-back caused by ConfigureControls loading GVD7.FreeText into the box.
       if (ThisFormIsLoading) {
         return;
       }

@@ -104,7 +104,7 @@ namespace LANRENIX {
             this.Controls.Add(this.btn_OK);
             this.Name = "frm_Intro1";
             this.Text = "Intro";
-            this.Load += new System.EventHandler(this.frm_Intro_Load);
+            this.Load += new System.EventHandler(this.frm_Intro1_Load);
             this.Shown += new System.EventHandler(this.frm_Intro1_Shown);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -15,7 +15,7 @@ namespace LANRENIX
             InitializeComponent();
         }
 
-        private void frm_Intro_Load(object sender, EventArgs e)
+        private void frm_Intro1_Load(object sender, EventArgs e)
         {
             this.Location = new Point(50,50);
             // Width follows the first screen minus 100, so with X at 50 there is a 50-pixel margin

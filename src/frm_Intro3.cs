@@ -41,17 +41,17 @@ namespace LANRENIX
             // Non-numeric text makes Convert.ToInt32 throw FormatException.
             if (this.AccessibleName == "0")
             {
-                Configure1();
+                ConfigureNotFound();
                 btn_Tutorial.Focus();
             }
             else if (this.AccessibleName == "1")
             {
-                Configure2();
+                ConfigureNotAccepted();
                 btn_UseExternalUnit.Focus();
             }
             else if (Convert.ToInt32(this.AccessibleName) > Convert.ToInt32("1"))
             {
-                Configure3();
+                ConfigureInUse();
                 btn_UseExternalUnit.Focus();
             }
         }
@@ -73,7 +73,7 @@ namespace LANRENIX
         }
 
         // Contact Not Found
-        private void Configure1()
+        private void ConfigureNotFound()
         {
                 rtbox_Info.Rtf = Properties.Resources.Intro3a;
 
@@ -96,7 +96,7 @@ namespace LANRENIX
         }
 
         // External Unit Username/Password/File/folder not accepted
-        private void Configure2()
+        private void ConfigureNotAccepted()
         {
                 rtbox_Info.Rtf = Properties.Resources.Intro3b;
 
@@ -118,7 +118,7 @@ namespace LANRENIX
         }
 
         // External unit already in use.
-        private void Configure3()
+        private void ConfigureInUse()
         {
             rtbox_Info.Rtf = Properties.Resources.Intro3c;
 
