@@ -599,7 +599,7 @@ namespace LANRENIX
         {
         }
 
-        private void nud_FontSize1_ValueChanged(object sender, EventArgs e)
+        private void nud_FontFactor1_ValueChanged(object sender, EventArgs e)
         {
             // The guard keeps the load-time Value assignments in ConfigureControls from being
             // written back.
@@ -610,14 +610,14 @@ namespace LANRENIX
             if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
         }
 
-        private void nud_FontSize2_ValueChanged(object sender, EventArgs e)
+        private void nud_FontFactor2_ValueChanged(object sender, EventArgs e)
         {
             if (ThisFormIsLoading) { return; }
             GVD1.FontFactor2 = Convert.ToInt32(nud_FontFactor2.Value);
             if (GVD1.dActionCommand == "Displaying") { GVD1.dActionCommand = "Start"; }
         }
 
-        private void nud_FontSize3_ValueChanged(object sender, EventArgs e)
+        private void nud_FontFactor3_ValueChanged(object sender, EventArgs e)
         {
             if (ThisFormIsLoading) { return; }
             GVD1.FontFactor3 = Convert.ToInt32(nud_FontFactor3.Value);
@@ -824,11 +824,11 @@ namespace LANRENIX
         /// <summary>
         /// Wired to CheckedChanged of chbox_DisplayAllInSequence.
         /// </summary>
-        private void chbox_AutoShiftAfterStop_CheckedChanged(object sender, EventArgs e)
+        private void chbox_DisplayAllInSequence_CheckedChanged(object sender, EventArgs e)
         {
-            chbox_AutoShiftAfterStop_Action();
+            chbox_DisplayAllInSequence_Action();
         }
-        private void chbox_AutoShiftAfterStop_Action()
+        private void chbox_DisplayAllInSequence_Action()
         {
             if (ThisFormIsLoading) { return; }
             if (chbox_DisplayAllInSequence.Checked)
@@ -1232,7 +1232,7 @@ namespace LANRENIX
             0,
             0,
             0});
-            this.nud_FontFactor1.ValueChanged += new System.EventHandler(this.nud_FontSize1_ValueChanged);
+            this.nud_FontFactor1.ValueChanged += new System.EventHandler(this.nud_FontFactor1_ValueChanged);
             // 
             // gbox_TPIs
             // 
@@ -1309,7 +1309,7 @@ namespace LANRENIX
             0,
             0,
             0});
-            this.nud_FontFactor2.ValueChanged += new System.EventHandler(this.nud_FontSize2_ValueChanged);
+            this.nud_FontFactor2.ValueChanged += new System.EventHandler(this.nud_FontFactor2_ValueChanged);
             // 
             // lbl_FontFactor3
             // 
@@ -1337,7 +1337,7 @@ namespace LANRENIX
             0,
             0,
             0});
-            this.nud_FontFactor3.ValueChanged += new System.EventHandler(this.nud_FontSize3_ValueChanged);
+            this.nud_FontFactor3.ValueChanged += new System.EventHandler(this.nud_FontFactor3_ValueChanged);
             // 
             // lbl_SpaceBetween2
             // 
@@ -1727,7 +1727,7 @@ namespace LANRENIX
             this.chbox_DisplayAllInSequence.TabIndex = 94;
             this.chbox_DisplayAllInSequence.Text = "Display all in Sequence";
             this.chbox_DisplayAllInSequence.UseVisualStyleBackColor = true;
-            this.chbox_DisplayAllInSequence.CheckedChanged += new System.EventHandler(this.chbox_AutoShiftAfterStop_CheckedChanged);
+            this.chbox_DisplayAllInSequence.CheckedChanged += new System.EventHandler(this.chbox_DisplayAllInSequence_CheckedChanged);
             // 
             // nud_Pause
             // 

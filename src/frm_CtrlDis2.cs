@@ -223,16 +223,16 @@ namespace LANRENIX
             Array.Resize(ref lbl_LineNum, HeatInfo.GetNumLines(GVD0.CurSession, GVD0.CurHeat));
             Array.Resize(ref lbl_Preview, HeatInfo.GetNumLines(GVD0.CurSession, GVD0.CurHeat));
 
-            int lLeft = 50;
-            int lTop = 40;
+            int lRowOffset = 50;
+            int lRowHeight = 40;
             int lCount = 0;
             foreach (var str in GVD2.GetLineNames())
             {
                 lbl_LineNum[lCount] = new Label();
                 lbl_LineNum[lCount].BackColor = Color.AliceBlue;
-                // y = lLeft + lCount * lTop - lTop, so the rows sit at 10, 50, 90, ... px. Numbers
-                // are placed at x = 5 and names at x = 30.
-                lbl_LineNum[lCount].Location = new Point(5, lLeft + (lCount * lTop) - lTop);
+                // y = lRowOffset + lCount * lRowHeight - lRowHeight, so the rows sit at 10, 50, 90,
+                // ... px. Numbers are placed at x = 5 and names at x = 30.
+                lbl_LineNum[lCount].Location = new Point(5, lRowOffset + (lCount * lRowHeight) - lRowHeight);
                 lbl_LineNum[lCount].AutoSize = true;
                 // With this off, an '&' in a name shows as itself instead of underlining the next
                 // letter.
@@ -242,7 +242,7 @@ namespace LANRENIX
 
                 lbl_Preview[lCount] = new Label();
                 lbl_Preview[lCount].BackColor = Color.AliceBlue;
-                lbl_Preview[lCount].Location = new Point(30, lLeft + (lCount * lTop) - lTop);
+                lbl_Preview[lCount].Location = new Point(30, lRowOffset + (lCount * lRowHeight) - lRowHeight);
                 lbl_Preview[lCount].AutoSize = true;
                 lbl_Preview[lCount].UseMnemonic = false;
                 lbl_Preview[lCount].Font = lFontLabels;
@@ -651,7 +651,7 @@ namespace LANRENIX
             // Draws in the button's own client coordinates.
             e.Graphics.ResetTransform();
             Point[] p = {
-                    new Point(Convert.ToInt32((btn_ShiftUp.Width) / 2), yMargin),
+                    new Point(btn_ShiftUp.Width / 2, yMargin),
                     new Point(btn_ShiftUp.Width - xMargin, btn_ShiftUp.Height - yMargin),
                     new Point(xMargin, btn_ShiftUp.Height - yMargin)
                     };
@@ -761,7 +761,7 @@ namespace LANRENIX
         {
             if (!(rbtn_LowerLeftRaceName.Checked)) return;
 
-            GVD2.TextLocationRaceName = Convert.ToByte(0);
+            GVD2.TextLocationRaceName = 0;
             // Checking the other group's radio runs its handler, which checks this radio again.
             // This radio is already checked, so no second event fires and the pair cannot loop.
             rbtn_LowerRightLineNames.Checked = true;
@@ -772,7 +772,7 @@ namespace LANRENIX
         {
             if (!(rbtn_LowerRightRaceName.Checked)) return;
 
-            GVD2.TextLocationRaceName = Convert.ToByte(1);
+            GVD2.TextLocationRaceName = 1;
             rbtn_LowerLeftLineNames.Checked = true;
 
             if (GVD2.dActionCommand == "Displaying") GVD2.dActionCommand = "Start";
@@ -781,7 +781,7 @@ namespace LANRENIX
         {
             if (!(rbtn_LowerLeftLineNames.Checked)) return;
 
-            GVD2.TextLocationLineNames = Convert.ToByte(0);
+            GVD2.TextLocationLineNames = 0;
             rbtn_LowerRightRaceName.Checked = true;
 
             if (GVD2.dActionCommand == "Displaying") GVD2.dActionCommand = "Start";
@@ -790,7 +790,7 @@ namespace LANRENIX
         {
             if (!(rbtn_LowerRightLineNames.Checked)) return;
 
-            GVD2.TextLocationLineNames = Convert.ToByte(1);
+            GVD2.TextLocationLineNames = 1;
             rbtn_LowerLeftRaceName.Checked = true;
 
             if (GVD2.dActionCommand == "Displaying") GVD2.dActionCommand = "Start";

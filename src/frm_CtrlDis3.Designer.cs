@@ -424,7 +424,7 @@ namespace LANRENIX
             this.nud_FontFactorBase.Size = new System.Drawing.Size(55, 29);
             this.nud_FontFactorBase.TabIndex = 81;
             this.nud_FontFactorBase.Value = new decimal(new int[] { 80, 0, 0, 0 });
-            this.nud_FontFactorBase.ValueChanged += new System.EventHandler(this.nud_FontSize_ValueChanged);
+            this.nud_FontFactorBase.ValueChanged += new System.EventHandler(this.nud_FontFactorBase_ValueChanged);
             // 
             // rbtn_AutoSizeSmall
             // 

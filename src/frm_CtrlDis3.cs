@@ -378,7 +378,7 @@ namespace LANRENIX
             }
         }
 
-        private void nud_FontSize_ValueChanged(object sender, EventArgs e)
+        private void nud_FontFactorBase_ValueChanged(object sender, EventArgs e)
         {
             // A preset value only checks its radio; that radio's handler stores the factor and
             // restarts a running display.

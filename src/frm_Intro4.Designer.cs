@@ -41,7 +41,7 @@ namespace LANRENIX
             this.btn_UseInternet.TabIndex = 8;
             this.btn_UseInternet.Text = "Use Internet";
             this.btn_UseInternet.UseVisualStyleBackColor = true;
-            this.btn_UseInternet.Click += new System.EventHandler(this.btn_UseExternalUnit_Click);
+            this.btn_UseInternet.Click += new System.EventHandler(this.btn_UseInternet_Click);
             // 
             // btn_Tutorial
             // 

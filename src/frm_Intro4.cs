@@ -81,10 +81,9 @@ namespace LANRENIX
         }
 
         /// <summary>
-        /// The designer wires this to btn_UseInternet, so the internet competition choice returns
-        /// Yes.
+        /// The internet competition choice returns Yes.
         /// </summary>
-        private void btn_UseExternalUnit_Click(object sender, EventArgs e)
+        private void btn_UseInternet_Click(object sender, EventArgs e)
         {
             this.DialogResult = DialogResult.Yes;
         }
