@@ -1,6 +1,5 @@
 namespace LANRENIX
 {
-    using System;
     using System.Drawing;
     using System.Windows.Forms;
 

@@ -1,9 +1,7 @@
 namespace LANRENIX
 {
     using System;
-    using System.Windows.Forms;
     using System.Drawing;
-    using System.Drawing.Imaging;
 
     /// <summary>
     /// Static settings for the emblem overlay: source file, loaded bitmap, corner, margins and

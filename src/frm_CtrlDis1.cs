@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.IO.Ports;
 using System.Windows.Forms;
-using System.Threading;
 namespace LANRENIX
 {
     /// <summary>

@@ -1,8 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
-using System.Drawing.Imaging;
-using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 
 namespace LANRENIX
@@ -327,7 +324,6 @@ namespace LANRENIX
                     }
                 }
             }
-            return;
         }
 
         private bool EmblemFileIsImage(string imageFile)

@@ -1,10 +1,8 @@
 namespace LANRENIX
 {
     using System;
-    using System.ComponentModel;
     using System.Drawing;
     
-    using System.Net.Mail;
     using System.Resources;
     using System.Windows.Forms;
 
