@@ -257,7 +257,7 @@ namespace LANRENIX
                     // earlier.
                     for (int r = 1; r <= (_numRaces[Convert.ToString(c) + "." + Convert.ToString(h)]); r++)
                     {
-                        _raceName.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(r), Convert.ToString(liveStream1[iS]));
+                        _raceName.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(r), liveStream1[iS]);
                         ++iS;
                     }
                 }
@@ -275,11 +275,11 @@ namespace LANRENIX
                     {
                         for (int l = 1; l <= (_numLines[Convert.ToString(c) + "." + Convert.ToString(h)]); l++)
                         {
-                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
-                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
-                            _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + ".1", Convert.ToString(liveStream1[iS]));
+                            _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + ".1", liveStream1[iS]);
                             ++iS;
                         }
                     }
@@ -301,15 +301,15 @@ namespace LANRENIX
                     {
                         for (int l = 1; l <= (_numLines[Convert.ToString(c) + "." + Convert.ToString(h)]); l++)
                         {
-                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
-                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
                             for (int x = 1; x <= 2; x++)
                             {
-                                _Rider.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), Convert.ToString(liveStream1[iS]));
+                                _Rider.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), liveStream1[iS]);
                                 ++iS;
-                                _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), Convert.ToString(liveStream1[iS]));
+                                _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), liveStream1[iS]);
                                 ++iS;
                             }
                         }
@@ -330,17 +330,17 @@ namespace LANRENIX
                     {
                         for (int l = 1; l <= (_numLines[Convert.ToString(c) + "." + Convert.ToString(h)]); l++)
                         {
-                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _TPI.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
-                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _Color.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
-                            _Trainer.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), Convert.ToString(liveStream1[iS]));
+                            _Trainer.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l), liveStream1[iS]);
                             ++iS;
                             for (int x = 1; x <= 5; x++)
                             {
-                                _Rider.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), Convert.ToString(liveStream1[iS]));
+                                _Rider.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), liveStream1[iS]);
                                 ++iS;
-                                _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), Convert.ToString(liveStream1[iS]));
+                                _Pony.Add(Convert.ToString(c) + "." + Convert.ToString(h) + "." + Convert.ToString(l) + "." + Convert.ToString(x), liveStream1[iS]);
                                 ++iS;
                             }
                         }

@@ -129,32 +129,32 @@ namespace LANRENIX {
         /// throwing, because TryGetValue leaves the out value null.
         /// </summary>
         public static string GetRaceStatus(int cR) {
-            string @value;
-            if (_raceStatus.TryGetValue(Convert.ToString(cR), out @value)) {
-                return @value;
+            string value;
+            if (_raceStatus.TryGetValue(Convert.ToString(cR), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
-        public static string GetRaceName(int cL) {
-            string @value;
-            if (_raceName.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+        public static string GetRaceName(int cR) {
+            string value;
+            if (_raceName.TryGetValue(Convert.ToString(cR), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
         public static string GetTpiName(int cL) {
-            string @value;
-            if (_tpiName.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+            string value;
+            if (_tpiName.TryGetValue(Convert.ToString(cL), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
@@ -162,52 +162,52 @@ namespace LANRENIX {
         /// Points are keyed race first as "race.line", so race 2, line 3 is "2.3".
         /// </summary>
         public static string GetPoint(int cR, int cL) {
-            string @value;
-            if (_point.TryGetValue(Convert.ToString(cR + "." + cL), out @value)) {
-                return @value;
+            string value;
+            if (_point.TryGetValue(cR + "." + cL, out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
         public static string GetTotal(int cL) {
-            string @value;
-            if (_total.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+            string value;
+            if (_total.TryGetValue(Convert.ToString(cL), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
         public static string GetPP(int cL) {
-            string @value;
-            if (_pp.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+            string value;
+            if (_pp.TryGetValue(Convert.ToString(cL), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
         public static string GetCF(int cL) {
-            string @value;
-            if (_cf.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+            string value;
+            if (_cf.TryGetValue(Convert.ToString(cL), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
         public static string GetGT(int cL) {
-            string @value;
-            if (_gt.TryGetValue(Convert.ToString(cL), out @value)) {
-                return @value;
+            string value;
+            if (_gt.TryGetValue(Convert.ToString(cL), out value)) {
+                return value;
             }
             else {
-                return @value;
+                return value;
             }
         }
 
@@ -229,8 +229,6 @@ namespace LANRENIX {
             _total.Clear();
             _cf.Clear();
             _gt.Clear();
-
-            string Status = liveStream2[1];
 
             // Convert.ToByte throws for text outside 0 to 255. Convert.ToBoolean below accepts
             // only "True" or "False", in any case.
