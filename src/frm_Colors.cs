@@ -465,7 +465,7 @@ namespace LANRENIX
             _textBox.ReadOnly = true;
             // The name holds the colour as "R.G.B". tbox_Color_MouseClick parses it back, so it
             // must stay exactly three dot-separated integers.
-            _textBox.Name = Convert.ToString(_color.R + "." + _color.G + "." + _color.B);
+            _textBox.Name = _color.R + "." + _color.G + "." + _color.B;
             _textBox.TabStop = false;
 
             _textBox.MouseClick += new System.Windows.Forms.MouseEventHandler(this.tbox_Color_MouseClick);
@@ -482,7 +482,7 @@ namespace LANRENIX
             _textBox.BackColor = Color.White;
             // The name box carries the same "R.G.B" name, but no click handler is attached here,
             // so only the swatch reacts to a click.
-            _textBox.Name = Convert.ToString(_color.R + "." + _color.G + "." + _color.B);
+            _textBox.Name = _color.R + "." + _color.G + "." + _color.B;
     
         }
         
@@ -494,7 +494,7 @@ namespace LANRENIX
             string mSTR = ((TextBox)sender).Name;
 
             string[] strArr;
-            strArr = mSTR.Split(Convert.ToChar("."));
+            strArr = mSTR.Split('.');
 
             int higliteR, higliteG, higliteB;
             higliteR = Convert.ToInt32(strArr[0]);

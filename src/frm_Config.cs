@@ -56,16 +56,15 @@ namespace LANRENIX
             int CountOfFontFamilyRadiobuttons = arrayFontFamilies.Count();
             Array.Resize(ref rbtn_FontFamily, CountOfFontFamilyRadiobuttons);
             int myLocationTop  = 40;
-            int myLocationLeft = 40;
+            int myLocationSpacing = 40;
             int indexOfCitem;
             for (indexOfCitem = 0; indexOfCitem < CountOfFontFamilyRadiobuttons; indexOfCitem++)
             {
                 rbtn_FontFamily[indexOfCitem] = new RadioButton();
                 rbtn_FontFamily[indexOfCitem].Name = arrayFontFamilies[indexOfCitem];
-                // Rows are 40 px apart from y = 40 (myLocationLeft is the row step, not an x), so
-                // the seventh sits at 40 + 6*40 = 280; a ninth would reach 360 and run into the
-                // Bold and Italic boxes at 357.
-                rbtn_FontFamily[indexOfCitem].Location = new Point(10, myLocationTop + indexOfCitem * myLocationLeft);
+                // Rows are 40 px apart from y = 40, so the seventh sits at 40 + 6*40 = 280; a ninth
+                // would reach 360 and run into the Bold and Italic boxes at 357.
+                rbtn_FontFamily[indexOfCitem].Location = new Point(10, myLocationTop + indexOfCitem * myLocationSpacing);
                 rbtn_FontFamily[indexOfCitem].Text = arrayFontFamilies[indexOfCitem];
                 rbtn_FontFamily[indexOfCitem].AutoSize = true;
 
@@ -111,7 +110,7 @@ namespace LANRENIX
                 // The index travels as the Name string and is parsed back in
                 // rbtn_Background_MouseClick.
                 rbtn_Background[indexOfRD].Name = Convert.ToString(indexOfRD);
-                rbtn_Background[indexOfRD].Location = new Point(10, myLocationTop + indexOfRD * myLocationLeft);
+                rbtn_Background[indexOfRD].Location = new Point(10, myLocationTop + indexOfRD * myLocationSpacing);
                 rbtn_Background[indexOfRD].Text = arrayBackgroundType[indexOfRD];
 
                 rbtn_Background[indexOfRD].MouseClick += rbtn_Background_MouseClick;

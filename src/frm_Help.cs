@@ -69,7 +69,7 @@ namespace LANRENIX
                 string tempPath, tempFilename, tempFile;
                 tempPath = Path.GetTempPath();
                 tempFilename = "Documentation.rtf";
-                tempFile = tempPath + @"\" + @"" + tempFilename;
+                tempFile = tempPath + @"\" + tempFilename;
 
                 File.WriteAllText(tempFile, Properties.Resources.Documentation);
 
