@@ -146,7 +146,6 @@ namespace LANRENIX
             float main_FontSize;
 
             Font fButton = new Font("Arial",20, FontStyle.Bold | FontStyle.Italic);
-            Font fCheckbox = new Font("Arial", 16, FontStyle.Bold);
 
             btn_Start.Font = fButton;
             btn_Stop.Font = fButton;

@@ -61,7 +61,6 @@ namespace LANRENIX
         private void ConfigureControls()
         {
             Font x_Font_ActionButtons = new Font("Arial", 20, FontStyle.Bold | FontStyle.Italic);
-            Font x_Font_ControlButtons = new Font("Arial", 16, FontStyle.Bold);
 
             btn_Start.Font = x_Font_ActionButtons;
             btn_Stop.Font = x_Font_ActionButtons;

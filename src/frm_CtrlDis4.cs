@@ -58,7 +58,6 @@ namespace LANRENIX
         private void ConfigureControls()
         {
             Font BigBoldItalicFont = new Font("Arial", 20f, FontStyle.Bold | FontStyle.Italic);
-            Font BigBoldFont = new Font("Arial", 16f, FontStyle.Bold);
 
             btn_Start.Font = BigBoldItalicFont;
             btn_Stop.Font = BigBoldItalicFont;

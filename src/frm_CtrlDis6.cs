@@ -57,7 +57,6 @@ namespace LANRENIX
 		void ConfigureControls()
 		{
 			Font buttonFont = new Font("Arial", 20, FontStyle.Italic | FontStyle.Bold);
-			Font numberFont = new Font("Arial", 16, FontStyle.Bold);
 			
 			btn_Start.Font = buttonFont;
 			btn_Stop.Font = buttonFont;

@@ -2,8 +2,6 @@ namespace LANRENIX
 {
     using System;
     using System.Drawing;
-    
-    using System.Resources;
     using System.Windows.Forms;
 
     public partial class frm_Intro1 : Form
